@@ -1,0 +1,9 @@
+namespace Zalvarex.Mobile.Clients
+{
+	public interface ISettingsClient
+	{
+		bool GetBool(string key, bool defaultValue = false);
+
+		void SetBool(string key, bool value);
+	}
+}

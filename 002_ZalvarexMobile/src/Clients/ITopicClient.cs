@@ -1,0 +1,11 @@
+using System;
+using System.Reactive;
+using Zalvarex.Mobile.Models;
+
+namespace Zalvarex.Mobile.Clients
+{
+	public interface ITopicClient
+	{
+		IObservable<Unit> Subscribe(Subscription subscription);
+	}
+}

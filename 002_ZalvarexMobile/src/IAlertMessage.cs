@@ -1,0 +1,7 @@
+namespace Zalvarex.Mobile
+{
+	public interface IAlertMessage
+	{
+		void Show(string message);
+	}
+}

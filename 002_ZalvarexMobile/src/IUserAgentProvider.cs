@@ -1,0 +1,7 @@
+namespace Zalvarex.Mobile
+{
+	public interface IUserAgentProvider
+	{
+		string GetUserAgent();
+	}
+}

@@ -1,0 +1,39 @@
+using Android.Util;
+using Splat;
+
+namespace Zalvarex.Mobile.Droid.Code.Utilities.Logging
+{
+    /// <summary>
+    /// Splat logger that writes every message to the Android log under the "AnDDD" tag.
+    /// </summary>
+    public class Logger : ILogger
+    {
+        public void Write(string message, LogLevel logLevel)
+        {
+            switch (logLevel)
+            {
+                case LogLevel.Debug:
+                    {
+                        Log.Debug("AnDDD", message);
+                    }
+                    break;
+                case LogLevel.Info:
+                    {
+                        Log.Info("AnDDD", message);
+                    }
+                    break;
+                // Warn, Error and Fatal land here and go out at debug priority, not their own.
+                default:
+                    {
+                        Log.Debug("AnDDD", message);
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Stored only; Write never reads it, so setting it filters nothing.
+        /// </summary>
+        public LogLevel Level { get; set; }
+    }
+}

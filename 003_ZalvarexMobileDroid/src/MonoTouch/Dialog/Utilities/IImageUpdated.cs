@@ -1,0 +1,9 @@
+using System;
+
+namespace MonoTouch.Dialog.Utilities
+{
+   public interface IImageUpdated
+  	{
+		void UpdatedImage (Uri uri);
+	}
+}

@@ -1,0 +1,22 @@
+namespace TinyIoC
+{
+    public enum NamedResolutionFailureActions
+    {
+        AttemptUnnamedResolution,
+        Fail
+    }
+
+    public enum DuplicateImplementationActions
+    {
+        RegisterSingle,
+        RegisterMultiple,
+        Fail
+    }
+
+    public enum UnregisteredResolutionActions
+    {
+        AttemptResolve,
+        Fail,
+        GenericsOnly
+    }
+}
