@@ -133,6 +133,13 @@ namespace Zalvarex.Mobile.Metrics
 			client.RecordEvent(@event);
 		}
 
+		public static void RecordZalvarexAppOpenUrl(this IAnalyticsClient client, Uri uri)
+		{
+			var @event = client.CreateEvent("Open from Zalvarex App Url");
+			@event.AddUriAttributes(uri);
+			client.RecordEvent(@event);
+		}
+
 		public static void RecordPushIgnored(this IAnalyticsClient client, string url, string topicId)
 		{
 			var @event = client.CreateEvent("Push Ignored");

@@ -9,5 +9,6 @@ namespace Zalvarex.Mobile.Models
 		Google      = 1,
 		Amazon      = 2,
 		Atlanta_iOS = 3,
+		Zalvarex    = 4,
 	}
 }

@@ -13,7 +13,7 @@ namespace Zalvarex.Mobile.ViewModels
 			// The routes are captured here, so the cart navigation uses the routes given at
 			// construction.
 			NavigateToCart = new RelayCommand<INavigationService>(
-				navigationService => navigationService.NavigateTo(routes, Environment.Urls.Cart));
+				navigationService => navigationService.NavigateTo(routes, Environment.Urls.Cart), true);
 		}
 
 		public Uri Uri { get; private set; }

@@ -1,0 +1,6 @@
+namespace Zalvarex.Mobile.ViewModels
+{
+    public class AboutViewModel
+    {
+    }
+}

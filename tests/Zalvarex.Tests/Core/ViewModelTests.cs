@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+using Xunit;
+using Zalvarex.Mobile;
+using Zalvarex.Mobile.Clients;
+using Zalvarex.Mobile.Http;
+using Zalvarex.Mobile.Metrics;
+using Zalvarex.Mobile.Models;
+using Zalvarex.Mobile.MvvmLight;
+using Zalvarex.Mobile.ViewModels;
+
+namespace Zalvarex.Tests.Core
+{
+    public class ViewModelTests
+    {
+        [Theory]
+        [InlineData(7 * 60, "", false)]
+        [InlineData(160, "Ends in 3 hrs", false)]
+        [InlineData(80, "Ends in 1 hr", false)]
+        [InlineData(25, "Ends in 25m:0s", true)]
+        [InlineData(0, "", false)]
+        [InlineData(-5, "", false)]
+        public void TimeRemainingTexts(int minutes, string message, bool sellingOutSoon)
+        {
+            var clock = new FixedClock();
+            var timer = new Subject<long>();
+            var urgency = new TimeRemainingViewModel(clock.Time.AddMinutes(minutes), clock, timer);
+
+            timer.OnNext(0);
+
+            Assert.Equal(message, urgency.Message.Value);
+            Assert.Equal(sellingOutSoon, urgency.IsSellingOutSoon.Value);
+        }
+
+        [Theory]
+        [InlineData(null, "", "", typeof(TimeRemainingViewModel), null)]
+        [InlineData(50.0, "$50.00", "60% off", typeof(LowQuantityViewModel), typeof(AppFeatured), typeof(LowQuantity), typeof(AppFeatured), typeof(ZalvarexOff))]
+        [InlineData(19.99, "", "", typeof(SoldOutViewModel), typeof(SoldOut), typeof(LowQuantity), typeof(SoldOut), typeof(FakeProduct))]
+        public void OfferTextsUrgencyAndBadgeComeFromTheOfferAndItsComponents(double? listPrice, string listText, string discount, Type urgency, Type badge, params Type[] components)
+        {
+            var offer = new OfferFeedItemViewModel(new OfferFeedItem
+            {
+                ListPrice = (decimal?)listPrice,
+                SalePrice = 19.99m,
+                EndDate = DateTimeOffset.UtcNow.AddHours(2),
+                Components = components.Select(Activator.CreateInstance).ToArray()
+            }, new DateTimeOffsetProvider(), Observable.Never<long>());
+
+            Assert.Equal("$19.99", offer.SalePriceFormatted);
+            Assert.Equal((listText, discount), (offer.ListPriceFormatted, offer.DiscountFormatted));
+            Assert.IsType(urgency, offer.Urgency);
+            Assert.Equal(badge, offer.BadgeType);
+            Assert.Equal(components.Contains(typeof(FakeProduct)), offer.IsFakeProduct);
+            Assert.Equal(urgency == typeof(TimeRemainingViewModel) ? "Ends in 2 hrs" : urgency == typeof(LowQuantityViewModel) ? "Almost gone!" : "", offer.Urgency.Message.Value);
+        }
+
+        [Fact]
+        public void CartCommandStillWorksAfterGarbageCollection()
+        {
+            var page = new WebPageViewModel(new RouteCollection(), new Uri("https://www.zalvarex.example/offers/lamp"));
+            var navigation = new RecordingNavigation();
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            page.NavigateToCart.Execute(navigation);
+
+            Assert.Equal("WebPageViewModel", Assert.Single(navigation.Calls));
+        }
+
+        [Fact]
+        public void FeedLoadsPagesAsTheirEndIsReachedAndStartsOverOnRefresh()
+        {
+            var feed = new FakeFeed(10);
+            var (model, added, removed) = CreateFeed(feed, feed.Start);
+
+            Assert.Equal(new[] { "0-10" }, added);
+            Assert.Equal((10, 20, "Tools"), (model.ItemCount, model.TotalCount, model.MarketingName));
+
+            _ = model[0];
+            Assert.Single(feed.Requests);
+            _ = model[5];
+            Assert.Equal(new[] { "0-10", "10-20" }, added);
+            Assert.IsType<BrowseNodeFeedItemViewModel>(model[19]);
+            Assert.Equal(2, feed.Requests.Count);
+
+            model.Refresh();
+            Assert.Equal(new[] { "0-20" }, removed);
+            Assert.Equal(new[] { "0-10", "10-20", "0-10" }, added);
+            Assert.Equal(feed.Start, feed.Requests.Last());
+        }
+
+        [Fact]
+        public void FeedOffersItsSortLinksAndLoadsOneByName()
+        {
+            var feed = new FakeFeed(10);
+            var (model, _, _) = CreateFeed(feed, feed.Start);
+            IEnumerable<string> options = null;
+            string current = null;
+            bool toolbar = false;
+            model.SortOptions.Subscribe(o => options = o);
+            model.CurrentSortOption.Subscribe(c => current = c);
+            model.ShowBrowseToolbar.Subscribe(s => toolbar = s);
+
+            Assert.Equal(new[] { "Newest", "Price" }, options);
+            Assert.True(toolbar);
+            Assert.Equal("Newest", current);
+
+            Assert.False(model.Sort("Colour"));
+            Assert.True(model.Sort("Price"));
+            Assert.Equal("Price", current);
+            Assert.Equal(feed.PriceSort, feed.Requests.Last());
+        }
+
+        [Fact]
+        public void ExpiredFeedStartsOverAndOtherFailuresAreShown()
+        {
+            var feed = new FakeFeed(10);
+            var alerts = new List<string>();
+            var analytics = new RecordingAnalytics();
+            var (model, _, _) = CreateFeed(feed, feed.Start, alerts, analytics);
+
+            feed.Failure = new FeedExpiredException();
+            _ = model[9];
+            Assert.Equal(new[] { "Feed Expired" }, analytics.Events.Select(e => e.Name));
+            Assert.Equal(feed.Start, feed.Requests.Last());
+            Assert.Empty(alerts);
+
+            feed.Failure = new System.Net.Http.HttpRequestException("down");
+            model.Refresh();
+            Assert.Equal("Request Failure", analytics.Events.Last().Name);
+            Assert.Single(alerts);
+            Assert.Equal(10, model.ItemCount);
+        }
+
+        private static (FeedViewModel, List<string>, List<string>) CreateFeed(FakeFeed feed, Uri location, List<string> alerts = null, RecordingAnalytics analytics = null)
+        {
+            var scheduler = new InlineScheduler();
+            var model = new FeedViewModel(new Alerts(alerts ?? new List<string>()), analytics ?? new RecordingAnalytics(), new ApplicationState(), scheduler,
+                new FakeConnectivity(), new DateTimeOffsetProvider(), feed, location, new NullPerformanceLog(), new RouteCollection(), scheduler, new Splat.NullLogger());
+            var added = new List<string>();
+            var removed = new List<string>();
+            model.ItemsAdded.Subscribe(r => added.Add(r.Start + "-" + r.End));
+            model.ItemsRemoved.Subscribe(r => removed.Add(r.Start + "-" + r.End));
+            // The first page was loaded inline by the constructor, before these subscriptions.
+            added.Add("0-" + model.ItemCount);
+            return (model, added, removed);
+        }
+
+        private class Alerts : IAlertMessage
+        {
+            private readonly List<string> shown;
+            public Alerts(List<string> shown) { this.shown = shown; }
+            public void Show(string message) { shown.Add(message); }
+        }
+
+        /// <summary>
+        /// Two pages of category rows, with two sort orders.
+        /// </summary>
+        private class FakeFeed : IFeedClient
+        {
+            public readonly Uri Start = new Uri("https://api.zalvarex.example/4/feed/tools");
+            public readonly Uri PriceSort = new Uri("https://api.zalvarex.example/4/feed/tools?sort=price");
+            private readonly Uri next = new Uri("https://api.zalvarex.example/4/feed/tools?page=2");
+            private readonly int pageSize;
+            public readonly List<Uri> Requests = new List<Uri>();
+            public Exception Failure;
+
+            public FakeFeed(int pageSize) { this.pageSize = pageSize; }
+
+            public Uri DealsUrl { get { return Start; } }
+
+            public IObservable<FeedPage> GetFeedPage(Uri uri)
+            {
+                Requests.Add(uri);
+                var failure = Failure;
+                Failure = null;
+                if (failure != null)
+                    return Observable.Throw<FeedPage>(failure);
+
+                var isNext = uri == next;
+                return Observable.Return(new FeedPage
+                {
+                    MarketingName = "Tools",
+                    TotalCount = 2 * pageSize,
+                    Url = uri,
+                    NextPageUrl = isNext ? null : next,
+                    Items = Enumerable.Range(0, pageSize).Select(i => new BrowseNodeFeedItem { Title = "Node " + i }).ToArray(),
+                    Links = new LinkHeaderCollection(new[]
+                    {
+                        new LinkHeader(Start, "sort", "Newest"),
+                        new LinkHeader(PriceSort, "sort", "Price"),
+                    })
+                });
+            }
+        }
+    }
+}
