@@ -10,10 +10,6 @@ namespace Zalvarex.Mobile.Droid {
 		}
 		
 		public static void UpdateIdValues() {
-			GalaSoft.MvvmLight.Resource.String.ApplicationName = Zalvarex.Mobile.Droid.Resource.String.ApplicationName;
-			GalaSoft.MvvmLight.Resource.String.Hello = Zalvarex.Mobile.Droid.Resource.String.Hello;
-			ModernHttpClient.Resource.String.library_name = Zalvarex.Mobile.Droid.Resource.String.library_name;
-			Splat.Resource.String.library_name = Zalvarex.Mobile.Droid.Resource.String.library_name;
 		}
 		
 		public Resource() {
@@ -840,6 +836,12 @@ namespace Zalvarex.Mobile.Droid {
 			public const int title = 2131230803;
 			
 			public const int zalvarex_orange = 2131230804;
+			
+			public const int holo_blue_bright = 2131230818;
+			
+			public const int special_red = 2131230819;
+			
+			public const int time_remaining_orange = 2131230820;
 		}
 		public class Dimension {
 			
@@ -1366,6 +1368,28 @@ namespace Zalvarex.Mobile.Droid {
 			public const int urgency_exclamation = 2130837631;
 			
 			public const int notification_template_icon_bg = 2130837632;
+			
+			public const int ab_icon = 2130837633;
+			
+			public const int abc_ic_menu_overflow_material = 2130837634;
+			
+			public const int badge_app_featured = 2130837635;
+			
+			public const int badge_wootoff = 2130837636;
+			
+			public const int divider = 2130837637;
+			
+			public const int ic_clock = 2130837638;
+			
+			public const int ic_fire = 2130837639;
+			
+			public const int ic_lightning_red = 2130837640;
+			
+			public const int ic_stat_zalvarex = 2130837641;
+			
+			public const int offer_feed_rainbow = 2130837642;
+			
+			public const int toobar_background = 2130837643;
 		}
 		public class Id {
 			
@@ -1707,6 +1731,74 @@ namespace Zalvarex.Mobile.Droid {
 			public const int withText = 2131558429;
 			
 			public const int wrap_content = 2131558432;
+			
+			public const int BadgeImage = 2131558566;
+			
+			public const int BottomBorder = 2131558567;
+			
+			public const int Condition = 2131558568;
+			
+			public const int DiscountPercentageText = 2131558569;
+			
+			public const int Icon = 2131558570;
+			
+			public const int ListPrice = 2131558571;
+			
+			public const int ProductImage = 2131558572;
+			
+			public const int ProductTitle = 2131558573;
+			
+			public const int RecyclerView = 2131558574;
+			
+			public const int SalePrice = 2131558575;
+			
+			public const int SirenImage = 2131558576;
+			
+			public const int SpotlightImage = 2131558577;
+			
+			public const int Text1 = 2131558578;
+			
+			public const int TopBorder = 2131558579;
+			
+			public const int UrgencyMessage = 2131558580;
+			
+			public const int ViewPager = 2131558581;
+			
+			public const int container = 2131558582;
+			
+			public const int error = 2131558583;
+			
+			public const int feed_menu_items = 2131558584;
+			
+			public const int fragment_container = 2131558585;
+			
+			public const int frame = 2131558586;
+			
+			public const int itemCount = 2131558587;
+			
+			public const int menu_item_share = 2131558588;
+			
+			public const int message = 2131558589;
+			
+			public const int monkey_chat = 2131558590;
+			
+			public const int my_drawer_layout = 2131558591;
+			
+			public const int no_products_layout = 2131558592;
+			
+			public const int no_products_title = 2131558593;
+			
+			public const int progress = 2131558594;
+			
+			public const int sort_button = 2131558595;
+			
+			public const int swipe_container = 2131558596;
+			
+			public const int tabs = 2131558597;
+			
+			public const int version = 2131558598;
+			
+			public const int webView = 2131558599;
 		}
 		public class Integer {
 		
@@ -1865,6 +1957,36 @@ namespace Zalvarex.Mobile.Droid {
 			public const int version_info = 2130903101;
 			
 			public const int webview = 2130903102;
+			
+			public const int BrowseNodeCell = 2130903103;
+			
+			public const int Browse_ListFragment = 2130903104;
+			
+			public const int ComingSoonFragment = 2130903105;
+			
+			public const int Container = 2130903106;
+			
+			public const int FeedActivity = 2130903107;
+			
+			public const int InAppBrowser = 2130903108;
+			
+			public const int Main = 2130903109;
+			
+			public const int NavigationDrawer = 2130903110;
+			
+			public const int OfferItem = 2130903111;
+			
+			public const int Settings = 2130903112;
+			
+			public const int SpotlightItem = 2130903113;
+			
+			public const int VersionInformationActivity = 2130903114;
+			
+			public const int VersionInformationMonkeyChatFinleyRow = 2130903115;
+			
+			public const int VersionInformationMonkeyChatMonteRow = 2130903116;
+			
+			public const int Webview = 2130903117;
 		}
 		public class Menu {
 			
@@ -1880,6 +2002,12 @@ namespace Zalvarex.Mobile.Droid {
 			public const int share_action = 2131689473;
 			
 			public const int sort_action = 2131689474;
+			
+			public const int in_app_browser = 2131689475;
+			
+			public const int media_route_menu_item = 2131689476;
+			
+			public const int standard = 2131689477;
 		}
 		public class Raw {
 			
@@ -2096,6 +2224,46 @@ namespace Zalvarex.Mobile.Droid {
 			public const int status_bar_notification_info_overflow = 2131165235;
 			
 			public const int support = 2131165249;
+			
+			public const int about_mumbo_jumbo_key = 2131165282;
+			
+			public const int about_oss_key = 2131165283;
+			
+			public const int about_privacy_policy_key = 2131165284;
+			
+			public const int about_terms_and_conditions_key = 2131165285;
+			
+			public const int about_version_information_key = 2131165286;
+			
+			public const int browse_no_connection_title = 2131165287;
+			
+			public const int browse_no_products_title = 2131165288;
+			
+			public const int drawer_open = 2131165289;
+			
+			public const int fonts_bold = 2131165290;
+			
+			public const int generic_error_messsage = 2131165291;
+			
+			public const int museo500_typeface = 2131165292;
+			
+			public const int museoSans_typeface = 2131165293;
+			
+			public const int nav_about = 2131165294;
+			
+			public const int nav_feedback = 2131165295;
+			
+			public const int nav_settings = 2131165296;
+			
+			public const int nav_support = 2131165297;
+			
+			public const int no_connection_message = 2131165298;
+			
+			public const int pref_key_preview_alert = 2131165299;
+			
+			public const int pref_key_wootall_alert = 2131165300;
+			
+			public const int pref_key_wootoff_alert = 2131165301;
 		}
 		
 		public class Style {
@@ -3949,6 +4117,10 @@ namespace Zalvarex.Mobile.Droid {
 			public const int push_notification_preferences = 2131034114;
 			
 			public const int user_interface_preferences = 2131034115;
+			
+			public const int Settings = 2131034116;
+			
+			public const int about = 2131034117;
 		}
 	}
 }

@@ -21,6 +21,7 @@ using ModernHttpClient;
 using MonoTouch.Dialog.Utilities;
 using MobileAppTracking;
 using Newtonsoft.Json;
+using Zalvarex.Mobile.Api;
 using Zalvarex.Mobile.Clients;
 using Zalvarex.Mobile.Concurrency;
 using Zalvarex.Mobile.Crashlytics.Bindings.Droid;
@@ -53,7 +54,7 @@ namespace Zalvarex.Mobile.Droid
         {
         }
 
-        public Activity Current { get; set; }
+        public Android.App.Activity Current { get; set; }
         public Stopwatch StartupStopwatch { get; set; }
 
         private class LogcatLogger : ILogger
@@ -78,6 +79,21 @@ namespace Zalvarex.Mobile.Droid
                         Android.Util.Log.Error("Zalvarex Atlanta", message);
                         break;
                 }
+            }
+
+            public void Write(Exception exception, string message, LogLevel logLevel)
+            {
+                Write(message + " " + exception, logLevel);
+            }
+
+            public void Write(string message, Type type, LogLevel logLevel)
+            {
+                Write(message, logLevel);
+            }
+
+            public void Write(Exception exception, string message, Type type, LogLevel logLevel)
+            {
+                Write(exception, message, logLevel);
             }
         }
 

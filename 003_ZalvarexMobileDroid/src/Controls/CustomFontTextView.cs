@@ -9,7 +9,7 @@ using Android.Widget;
 namespace Zalvarex.Mobile.Droid.Controls
 {
     /// <summary>
-    /// TextView that takes its typeface from the custom fonttype attribute, defaulting to
+    /// TextView that takes its typeface from the custom typeface attribute, defaulting to
     /// Museo500Regular.
     /// </summary>
     public class CustomFontTextView : TextView
@@ -39,12 +39,12 @@ namespace Zalvarex.Mobile.Droid.Controls
         {
             var typedArray = context.ObtainStyledAttributes(attrs, Resource.Styleable.CustomFontTextView);
 
-            var typefaceValue = typedArray.GetInt(Resource.Styleable.CustomFontTextView_fonttype, Museo500Regular);
+            var typefaceValue = typedArray.GetInt(Resource.Styleable.CustomFontTextView_typeface, Museo500Regular);
 
             // The typed array is recycled right after the one value is read, before any other use.
             typedArray.Recycle();
 
-            // A fonttype value other than 0 or 1 leaves the typeface and paint flags unchanged.
+            // A typeface value other than 0 or 1 leaves the typeface and paint flags unchanged.
             switch (typefaceValue)
             {
                 case Museo500Regular:

@@ -166,7 +166,7 @@ namespace Zalvarex.Mobile.Droid.Views
 
             if (awsEvent != null)
             {
-                IAnalyticsEvent ae = awsEvent.CreateEvent("SendFeedback");
+                var ae = awsEvent.CreateEvent("SendFeedback");
                 awsEvent.RecordEvent(ae);
                 awsEvent.SubmitEvents();
             }

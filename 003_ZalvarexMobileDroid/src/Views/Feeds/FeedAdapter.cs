@@ -10,14 +10,9 @@ using Android.Runtime;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
-using Zalvarex.Mobile.Drawing;
-using Zalvarex.Mobile.Droid.Views.Responsive;
-using Zalvarex.Mobile.Data.Models;
-using Zalvarex.Mobile.Data.Models.UserAgentGroups;
 using Zalvarex.Mobile.ViewModels;
 using Zalvarex.Mobile.Reactive;
 using Zalvarex.Mobile.Concurrency;
-using Zalvarex.Mobile.Drawing;
 using Zalvarex.Mobile.Metrics;
 
 namespace Zalvarex.Mobile.Droid.Views.Feeds
@@ -55,14 +50,14 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
             // still sees the right state.
             HasItems = new BehaviorSubject<bool>(feed.ItemCount > 0);
             this.feed.ItemsAdded.Subscribe(range => {
-                NotifyItemRangeInserted(range.Start, range.Start + range.End);
+                NotifyItemRangeInserted(range.Start, range.End - range.Start);
                 // Published after the insert notification so listeners see a list that already
                 // holds the new rows.
                 HasItems.OnNext(!(this.feed.ItemCount == 0));
             }).DisposeWith(subscriptions);
 
             this.feed.ItemsRemoved.Subscribe(range => {
-                NotifyItemRangeRemoved(range.Start, range.Start + range.End);
+                NotifyItemRangeRemoved(range.Start, range.End - range.Start);
                 HasItems.OnNext(!(this.feed.ItemCount == 0));
             }).DisposeWith(subscriptions);
         }

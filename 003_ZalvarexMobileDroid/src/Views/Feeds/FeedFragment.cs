@@ -18,10 +18,8 @@ using Zalvarex.Mobile.Clients;
 using Zalvarex.Mobile.Concurrency;
 using Zalvarex.Mobile.Droid.Utilities;
 using Zalvarex.Mobile.Metrics;
-using Zalvarex.Mobile.Metrics.Timing;
 using Zalvarex.Mobile.Reactive;
 using Zalvarex.Mobile.ViewModels;
-using Zalvarex.Mobile.Forwarder;
 
 namespace Zalvarex.Mobile.Droid.Views.Feeds
 {

@@ -12,7 +12,6 @@ using Android.Graphics;
 
 using GalaSoft.MvvmLight.Helpers;
 
-using Zalvarex.Mobile.Extensions;
 using Zalvarex.Mobile.Reactive;
 using Zalvarex.Mobile.ViewModels;
 using Zalvarex.Mobile.Bindings;

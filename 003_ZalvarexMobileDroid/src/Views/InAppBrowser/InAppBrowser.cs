@@ -98,7 +98,7 @@ namespace Zalvarex.Mobile.Droid.Views.InAppBrowser
                     Intent shareIntent = new Intent(Intent.ActionSend);
                     shareIntent.SetType("text/plain");
                     shareIntent.PutExtra(Intent.ExtraSubject, title);
-                    shareIntent.PutExtra(Intent.ExtraText, Environment.Urls.AppendUtmComponents(url).ToString());
+                    shareIntent.PutExtra(Intent.ExtraText, Mobile.Environment.Urls.AppendUtmComponents(url).ToString());
                     this.shareActionProvider.SetShareIntent(shareIntent);
                 });
         }
@@ -202,7 +202,7 @@ namespace Zalvarex.Mobile.Droid.Views.InAppBrowser
 
             this.cartNavigation = new RelayCommand<NavigationContext>(_ =>
                 {
-                    this.webView.LoadUrl(Environment.Urls.Cart.ToString());
+                    this.webView.LoadUrl(Mobile.Environment.Urls.Cart.ToString());
                 });
         }
 

@@ -83,7 +83,7 @@ namespace Zalvarex.Mobile.Droid.Views.Settings
 
             private void DevEnvironmentChangeHandler(object sender, Preference.PreferenceChangeEventArgs e)
             {
-                Environment.SetDevEnvironment((String)e.NewValue);
+                Mobile.Environment.SetDevEnvironment((String)e.NewValue);
 
                 this.SetPreferenceSummaryToValue(e.Preference, (String)e.NewValue);
             }

@@ -1,3 +1,4 @@
+using System;
 using Android.Util;
 using Splat;
 
@@ -29,6 +30,21 @@ namespace Zalvarex.Mobile.Droid.Code.Utilities.Logging
                     }
                     break;
             }
+        }
+
+        public void Write(Exception exception, string message, LogLevel logLevel)
+        {
+            Write(message + " " + exception, logLevel);
+        }
+
+        public void Write(string message, Type type, LogLevel logLevel)
+        {
+            Write(message, logLevel);
+        }
+
+        public void Write(Exception exception, string message, Type type, LogLevel logLevel)
+        {
+            Write(exception, message, logLevel);
         }
 
         /// <summary>
