@@ -90,7 +90,7 @@ namespace Zalvarex.Mobile.Clients
             using (Disposable.Create(() => analyticsClient.RecordFeedRequest(uri, page, response, stopWatch.ElapsedMilliseconds)))
             using (performanceLog.Timing("Zalvarex.Mobile.Clients.FeedClient.GetFeedPage"))
             {
-                using (var client = new HttpClient(handler))
+                using (var client = new HttpClient(handler, false))
                 using (response = await GetAsync(client, new Uri(uri.AbsoluteUri), token))
                 {
                     // A missing page yields null rather than an exception. Analytics then records

@@ -35,7 +35,7 @@ namespace Zalvarex.Mobile.Clients
 
             var content = new StringContent(payload, Encoding.UTF8, "application/json");
 
-            using (var client = new HttpClient(handler))
+            using (var client = new HttpClient(handler, false))
             using (var response = await client.PostAsync(Environment.Urls.PushNotificationSubscriptionEndpoint, content))
             {
                 // Any non-success status surfaces as an OnError on the observable.
