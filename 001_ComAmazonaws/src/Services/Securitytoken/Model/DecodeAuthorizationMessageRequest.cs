@@ -4,7 +4,7 @@ using Java.Interop;
 namespace Com.Amazonaws.Services.Securitytoken.Model
 {
 	[global::Android.Runtime.Register ("com/amazonaws/services/securitytoken/model/DecodeAuthorizationMessageRequest", DoNotGenerateAcw=true)]
-	public partial class DecodeAuthorizationMessageRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.Io.ISerializable {
+	public partial class DecodeAuthorizationMessageRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
 		
 		internal  new static IntPtr java_class_handle;
 		/// <summary>
