@@ -11,7 +11,7 @@ namespace ModernHttpClient
     {
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
-            return DeviceNetwork.Send(request, true, cancellationToken);
+            return DeviceNetwork.Send(request, cancellationToken);
         }
     }
 }

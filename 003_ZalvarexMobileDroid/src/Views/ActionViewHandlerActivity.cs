@@ -13,13 +13,9 @@ using Zalvarex.Mobile.Droid.Views.Feeds;
 namespace Zalvarex.Mobile.Droid.Views
 {
     /// <summary>
-    /// Handles the custom scheme plus http and https links under /offers/ on the site's subdomains.
+    /// Handles http and https links under /offers/ on the site's subdomains; the custom scheme is
+    /// SchemeHandlerActivity's, as two activities taking it make Android ask which one to use.
     /// </summary>
-    [IntentFilter(
-        new string[] { Android.Content.Intent.ActionView },
-        DataScheme = "wootapp",
-        Categories = new string[] { Android.Content.Intent.CategoryDefault, Android.Content.Intent.CategoryBrowsable })]
-
     [IntentFilter(
         new string[] { Android.Content.Intent.ActionView },
         Categories = new string[] { Android.Content.Intent.CategoryBrowsable, Android.Content.Intent.CategoryDefault },

@@ -45,7 +45,7 @@ namespace Android.Gms.Ads.Identifier
 
         public class Info : Java.Lang.Object
         {
-            public Info(string id, bool isLimitAdTrackingEnabled)
+            internal Info(string id, bool isLimitAdTrackingEnabled)
             {
                 Id = id;
                 IsLimitAdTrackingEnabled = isLimitAdTrackingEnabled;

@@ -101,19 +101,11 @@ namespace Android.App
         {
         }
 
-        protected virtual void OnStart()
-        {
-        }
-
         protected virtual void OnResume()
         {
         }
 
         protected virtual void OnPause()
-        {
-        }
-
-        protected virtual void OnStop()
         {
         }
 
@@ -184,7 +176,7 @@ namespace Android.App
         internal void Start()
         {
             if (State == Created)
-                Move(Started, OnStart, c => c.OnActivityStarted(this));
+                Move(Started, () => { }, c => c.OnActivityStarted(this));
         }
 
         internal void Resume()
@@ -213,7 +205,7 @@ namespace Android.App
             OnSaveInstanceState(outState);
             foreach (var lifecycle in application.Callbacks)
                 lifecycle.OnActivitySaveInstanceState(this, outState);
-            Move(Created, OnStop, c => c.OnActivityStopped(this));
+            Move(Created, () => { }, c => c.OnActivityStopped(this));
         }
 
         internal void Destroy()
@@ -333,7 +325,7 @@ namespace Android.App
     {
         internal Activity Owner;
 
-        public void Show()
+        internal void Show()
         {
             if (this is IOpenDialog && !Hub.Dialogs.Contains((IOpenDialog)this))
                 Hub.Dialogs.Add((IOpenDialog)this);
@@ -348,7 +340,7 @@ namespace Android.App
 
     public class AlertDialog : Dialog, IOpenDialog
     {
-        readonly List<Tuple<string, EventHandler<DialogClickEventArgs>, int>> buttons = new List<Tuple<string, EventHandler<DialogClickEventArgs>, int>>();
+        readonly List<Tuple<string, EventHandler<DialogClickEventArgs>>> buttons = new List<Tuple<string, EventHandler<DialogClickEventArgs>>>();
 
         string message;
 
@@ -371,7 +363,7 @@ namespace Android.App
         {
             var entry = buttons.First(b => string.Equals(b.Item1, button, StringComparison.OrdinalIgnoreCase));
             if (entry.Item2 != null)
-                entry.Item2(this, new DialogClickEventArgs(entry.Item3));
+                entry.Item2(this, new DialogClickEventArgs());
             Dismiss();
         }
 
@@ -397,7 +389,7 @@ namespace Android.App
 
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
-                dialog.buttons.Add(Tuple.Create(text, handler, -1));
+                dialog.buttons.Add(Tuple.Create(text, handler));
                 return this;
             }
 

@@ -105,19 +105,18 @@ namespace Android.Content
     {
         NewDocument = 0x80000,
         ClearTop = 0x4000000,
-        NewTask = 0x10000000,
         NoHistory = 0x40000000
     }
 
     public class Intent : Java.Lang.Object
     {
-        public const string ActionMain = "android.intent.action.MAIN";
+        internal const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
-        public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+        internal const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraText = "android.intent.extra.TEXT";
 
@@ -151,7 +150,7 @@ namespace Android.Content
 
         public Android.Net.Uri Data { get; private set; }
 
-        public ActivityFlags Flags { get; private set; }
+        internal ActivityFlags Flags { get; private set; }
 
         public Intent SetPackage(string packageName)
         {
@@ -215,12 +214,6 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; private set; }
     }
 
     public interface ISharedPreferences : IJavaObject

@@ -28,18 +28,15 @@ namespace Android.Content.PM
     [Flags]
     public enum PackageInfoFlags
     {
-        None = 0
     }
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
         Portrait = 1
     }
 
     public enum LaunchMode
     {
-        Multiple = 0,
         SingleInstance = 3
     }
 

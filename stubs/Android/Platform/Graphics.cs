@@ -27,11 +27,6 @@ namespace Android.Graphics
         {
             return color.argb;
         }
-
-        public override string ToString()
-        {
-            return "#" + argb.ToString("x8");
-        }
     }
 
     [Flags]
@@ -62,10 +57,10 @@ namespace Android.Graphics
             Bottom = bottom;
         }
 
-        public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
+        internal int Left;
+        internal int Top;
+        internal int Right;
+        internal int Bottom;
 
         public int Width()
         {
@@ -147,7 +142,7 @@ namespace Android.Graphics.Drawables
     {
         internal string Name;
 
-        public int IntrinsicWidth { get; internal set; }
+        internal int IntrinsicWidth;
         public int IntrinsicHeight { get; internal set; }
 
         public int MinimumHeight
@@ -177,7 +172,7 @@ namespace Android.Graphics.Drawables
             {
                 var header = new byte[24];
                 using (var stream = File.OpenRead(file))
-                    stream.Read(header, 0, header.Length);
+                    stream.ReadExactly(header, 0, header.Length);
                 width = (header[16] << 24) | (header[17] << 16) | (header[18] << 8) | header[19];
                 height = (header[20] << 24) | (header[21] << 16) | (header[22] << 8) | header[23];
             }

@@ -135,29 +135,19 @@ namespace Android.Util
             get { return Hub.ScreenWidth; }
         }
 
-        public int HeightPixels
-        {
-            get { return Hub.ScreenHeight; }
-        }
 
-        public float Density
-        {
-            get { return Hub.Density; }
-        }
     }
 
     public class TypedValue : Java.Lang.Object
     {
         public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics)
         {
-            return unit == ComplexUnitType.Px ? value : value * metrics.Density;
+            return value * Hub.Density;
         }
     }
 
     public enum ComplexUnitType
     {
-        Px = 0,
-        Dip = 1,
-        Sp = 2
+        Dip = 1
     }
 }

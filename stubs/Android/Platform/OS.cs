@@ -58,7 +58,6 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         JellyBean = 16,
-        Lollipop = 21,
         M = 23
     }
 }

@@ -46,9 +46,6 @@ namespace Android.Preferences
                     case "CheckBoxPreference":
                         preference = new CheckBoxPreference();
                         break;
-                    case "SwitchPreference":
-                        preference = new SwitchPreference();
-                        break;
                     case "ListPreference":
                         preference = new ListPreference();
                         break;
@@ -127,31 +124,22 @@ namespace Android.Preferences
         {
             var handler = PreferenceClick;
             if (handler != null)
-                handler(this, new PreferenceClickEventArgs(true, this));
+                handler(this, new PreferenceClickEventArgs());
         }
 
         public class PreferenceClickEventArgs : EventArgs
         {
-            public PreferenceClickEventArgs(bool handled, Preference preference)
-            {
-                Handled = handled;
-                Preference = preference;
-            }
 
-            public bool Handled { get; set; }
-            public Preference Preference { get; private set; }
         }
 
         public class PreferenceChangeEventArgs : EventArgs
         {
-            public PreferenceChangeEventArgs(bool handled, Preference preference, Java.Lang.Object newValue)
+            internal PreferenceChangeEventArgs(Preference preference, Java.Lang.Object newValue)
             {
-                Handled = handled;
                 Preference = preference;
                 NewValue = newValue;
             }
 
-            public bool Handled { get; set; }
             public Preference Preference { get; private set; }
             public Java.Lang.Object NewValue { get; private set; }
         }
@@ -213,10 +201,6 @@ namespace Android.Preferences
     }
 
     public class CheckBoxPreference : TwoStatePreference
-    {
-    }
-
-    public class SwitchPreference : TwoStatePreference
     {
     }
 }

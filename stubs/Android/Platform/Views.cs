@@ -48,6 +48,7 @@ namespace Android.Views
             PaddingLeft = AppRes.Pixels(set.Get("paddingLeft") ?? set.Get("padding")) ?? 0;
             PaddingRight = AppRes.Pixels(set.Get("paddingRight") ?? set.Get("padding")) ?? 0;
             Enabled = set.Get("enabled") != "false";
+            LayoutGravity = set.Get("layout_gravity");
         }
 
         public View(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs)
@@ -58,8 +59,11 @@ namespace Android.Views
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 
-        public int Id { get; set; }
+        public int Id { get; internal set; }
         public Context Context { get; private set; }
+
+        // Where the view sits in its parent (start, end ...), as the layout file says.
+        internal string LayoutGravity { get; set; }
 
         public Resources Resources
         {
@@ -143,7 +147,7 @@ namespace Android.Views
             var handler = LongClick;
             if (handler == null)
                 return false;
-            handler(this, new LongClickEventArgs(true));
+            handler(this, new LongClickEventArgs());
             return true;
         }
 
@@ -151,7 +155,7 @@ namespace Android.Views
         {
             if (left == Left && top == Top && right == Right && bottom == Bottom)
                 return;
-            var args = new LayoutChangeEventArgs(left, top, right, bottom, Left, Top, Right, Bottom);
+            var args = new LayoutChangeEventArgs(left, top, right, bottom);
             Left = left;
             Top = top;
             Right = right;
@@ -169,36 +173,22 @@ namespace Android.Views
 
         public class LongClickEventArgs : EventArgs
         {
-            public LongClickEventArgs(bool handled)
-            {
-                Handled = handled;
-            }
-
-            public bool Handled { get; set; }
         }
 
         public class LayoutChangeEventArgs : EventArgs
         {
-            public LayoutChangeEventArgs(int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom)
+            internal LayoutChangeEventArgs(int left, int top, int right, int bottom)
             {
                 Left = left;
                 Top = top;
                 Right = right;
                 Bottom = bottom;
-                OldLeft = oldLeft;
-                OldTop = oldTop;
-                OldRight = oldRight;
-                OldBottom = oldBottom;
             }
 
             public int Left { get; private set; }
             public int Top { get; private set; }
             public int Right { get; private set; }
             public int Bottom { get; private set; }
-            public int OldLeft { get; private set; }
-            public int OldTop { get; private set; }
-            public int OldRight { get; private set; }
-            public int OldBottom { get; private set; }
         }
     }
 
@@ -228,12 +218,12 @@ namespace Android.Views
             return index >= 0 && index < Children.Count ? Children[index] : null;
         }
 
-        public void AddView(View child)
+        internal void AddView(View child)
         {
             AddView(child, Children.Count);
         }
 
-        public void AddView(View child, int index)
+        internal void AddView(View child, int index)
         {
             var old = child.Parent as ViewGroup;
             if (old != null)
@@ -242,13 +232,13 @@ namespace Android.Views
             child.Parent = this;
         }
 
-        public void RemoveView(View child)
+        internal void RemoveView(View child)
         {
             if (Children.Remove(child))
                 child.Parent = null;
         }
 
-        public void RemoveAllViews()
+        internal void RemoveAllViews()
         {
             foreach (var child in Children.ToList())
                 RemoveView(child);
@@ -299,10 +289,10 @@ namespace Android.Views
 
         public class LayoutParams : Java.Lang.Object
         {
-            public const int MatchParent = -1;
-            public const int WrapContent = -2;
+            internal const int MatchParent = -1;
+            internal const int WrapContent = -2;
 
-            public LayoutParams(int width, int height)
+            internal LayoutParams(int width, int height)
             {
                 Width = width;
                 Height = height;
@@ -314,11 +304,11 @@ namespace Android.Views
 
         public class MarginLayoutParams : LayoutParams
         {
-            public MarginLayoutParams(int width, int height) : base(width, height)
+            internal MarginLayoutParams(int width, int height) : base(width, height)
             {
             }
 
-            public int BottomMargin { get; set; }
+            public int BottomMargin { get; internal set; }
         }
     }
 
@@ -348,7 +338,7 @@ namespace Android.Views
     {
         readonly Context context;
 
-        public MenuInflater(Context context)
+        internal MenuInflater(Context context)
         {
             this.context = context;
         }
@@ -395,8 +385,6 @@ namespace Android.Views
     [Flags]
     public enum ShowAsAction
     {
-        Never = 0,
-        IfRoom = 1,
         Always = 2,
         WithText = 4
     }
@@ -426,7 +414,7 @@ namespace Android.Views
 
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
-            var item = new MenuItem { GroupId = groupId, ItemId = itemId, Title = title };
+            var item = new MenuItem { GroupId = groupId, ItemId = itemId, Title = title, Menu = this };
             Items.Add(item);
             return item;
         }
@@ -478,6 +466,10 @@ namespace Android.Views
 
         public IMenuItem SetChecked(bool @checked)
         {
+            // Checking an item of an exclusive group unchecks the others, as on Android.
+            if (@checked && Exclusive && Menu != null)
+                foreach (var other in Menu.Items.Where(i => i.GroupId == GroupId))
+                    other.Checked = false;
             Checked = @checked;
             return this;
         }

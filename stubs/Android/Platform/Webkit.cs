@@ -141,6 +141,9 @@ namespace Android.Webkit
         static async Task<string> Fetch(string url, string userAgent)
         {
             var uri = new Uri(url);
+            // file:///android_asset/ pages come from the app's assets, copied beside its resources.
+            if (uri.IsFile && uri.AbsolutePath.StartsWith("/android_asset/"))
+                return System.IO.File.ReadAllText(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(AppRes.Dir), "Assets", uri.AbsolutePath.Substring("/android_asset/".Length)));
             if (uri.Scheme != "http" && uri.Scheme != "https")
                 return "";
             var request = new HttpRequestMessage(HttpMethod.Get, uri);
@@ -148,7 +151,7 @@ namespace Android.Webkit
             var cookies = CookieManager.Instance.GetCookie(url);
             if (!string.IsNullOrEmpty(cookies))
                 request.Headers.TryAddWithoutValidation("Cookie", cookies);
-            var response = await DeviceNetwork.Send(request, true, default(System.Threading.CancellationToken));
+            var response = await DeviceNetwork.Send(request, default(System.Threading.CancellationToken));
             IEnumerable<string> setCookies;
             if (response.Headers.TryGetValues("Set-Cookie", out setCookies))
                 foreach (var cookie in setCookies)
@@ -244,10 +247,8 @@ namespace Android.Webkit
     public enum ClientError
     {
         FileNotFound = -14,
-        Timeout = -8,
         Connect = -6,
-        HostLookup = -2,
-        Unknown = -1
+        HostLookup = -2
     }
 
     [AttributeUsage(AttributeTargets.Method)]

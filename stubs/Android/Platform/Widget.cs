@@ -200,23 +200,17 @@ namespace Android.Widget
         {
             var handler = ItemClick;
             if (handler != null)
-                handler(this, new ItemClickEventArgs(this, GetChildAt(position), position, position));
+                handler(this, new ItemClickEventArgs(position));
         }
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            internal ItemClickEventArgs(int position)
             {
-                Parent = parent;
-                View = view;
                 Position = position;
-                Id = id;
             }
 
-            public AdapterView Parent { get; private set; }
-            public View View { get; private set; }
             public int Position { get; private set; }
-            public long Id { get; private set; }
         }
     }
 

@@ -202,8 +202,6 @@ namespace Android.Runtime {
 
 		public static void DeleteLocalRef (IntPtr jobject) => Delete (jobject);
 
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => Target (ref1) == Target (ref2);
-
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : NewLocalRef (value.Handle);
@@ -438,7 +436,6 @@ namespace Android.Runtime {
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Ref (Invoke (jobject, jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Ref (Invoke (jclass, jmethod, (JValue*) null));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ref (Invoke (jclass, jmethod, parms));
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Ref (Invoke (jclass, jmethod, parms));
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Invoke (jobject, jmethod, (JValue*) null);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Invoke (jobject, jmethod, parms);
@@ -446,22 +443,15 @@ namespace Android.Runtime {
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Invoke (jobject, jmethod, (JValue*) null);
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke (jobject, jmethod, parms);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Invoke (jobject, jmethod, parms);
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke (jclass, jmethod, parms);
 
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Invoke (jobject, jmethod, (JValue*) null);
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Invoke (jobject, jmethod, parms);
-		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Invoke (jobject, jmethod, (JValue*) null);
-		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Invoke (jobject, jmethod, parms);
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => (bool) Invoke (jclass, jmethod, (JValue*) null);
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Invoke (jobject, jmethod, (JValue*) null);
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Invoke (jobject, jmethod, parms);
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) Invoke (jobject, jmethod, (JValue*) null);
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Invoke (jobject, jmethod, parms);
 
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Invoke (jobject, jmethod, (JValue*) null);
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Invoke (jobject, jmethod, parms);
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) Invoke (jobject, jmethod, parms);
 
 		// --- construction: the Java object is made whole at Start; Finish has nothing left to do.
 

@@ -67,19 +67,11 @@ namespace Android.Support.V4.App
         {
         }
 
-        public virtual void OnStart()
-        {
-        }
-
         public virtual void OnResume()
         {
         }
 
         public virtual void OnPause()
-        {
-        }
-
-        public virtual void OnStop()
         {
         }
 
@@ -166,9 +158,6 @@ namespace Android.Support.V4.App
                             dialog.Show();
                         }
                         break;
-                    case Android.App.Activity.Created:
-                        fragment.OnStart();
-                        break;
                     case Android.App.Activity.Started:
                         fragment.OnResume();
                         break;
@@ -184,7 +173,6 @@ namespace Android.Support.V4.App
                         break;
                     case Android.App.Activity.Started:
                         fragment.OnSaveInstanceState(new Bundle());
-                        fragment.OnStop();
                         break;
                     case Android.App.Activity.Created:
                         fragment.OnDestroy();
@@ -213,7 +201,7 @@ namespace Android.Support.V4.App
             return this;
         }
 
-        public FragmentTransaction Add(Fragment fragment, string tag)
+        internal FragmentTransaction Add(Fragment fragment, string tag)
         {
             operations.Add(() => manager.Add(fragment, null));
             return this;
@@ -388,7 +376,7 @@ namespace Android.Support.V4.View
             }
         }
 
-        public int CurrentItem
+        internal int CurrentItem
         {
             get { return current; }
             set

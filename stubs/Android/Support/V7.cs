@@ -126,18 +126,12 @@ namespace Android.Support.V7.Widget
                 return;
             var handler = ShareTargetSelected;
             if (handler != null)
-                handler(this, new ShareTargetSelectedEventArgs(ShareIntent));
+                handler(this, new ShareTargetSelectedEventArgs());
             Hub.StartActivity(ShareIntent);
         }
 
         public class ShareTargetSelectedEventArgs : EventArgs
         {
-            public ShareTargetSelectedEventArgs(Intent intent)
-            {
-                Intent = intent;
-            }
-
-            public Intent Intent { get; private set; }
         }
     }
 
@@ -360,7 +354,7 @@ namespace Android.Support.V7.Widget
 
         public new class LayoutParams : ViewGroup.MarginLayoutParams
         {
-            public LayoutParams(int width, int height) : base(width, height)
+            internal LayoutParams(int width, int height) : base(width, height)
             {
             }
         }

@@ -239,8 +239,8 @@ namespace AwsJava.Analytics {
 		}
 	}
 
-	// Stands in for the Amazon Mobile Analytics service: prints each delivered event on a line
-	// starting "analytics:", keeps the lines for the device (TakeDelivered) and tells listeners.
+	// Stands in for the Amazon Mobile Analytics service: each delivered event becomes a line starting
+	// "analytics:", kept for the device to print with its screen (TakeDelivered) and told to listeners.
 	public static class AnalyticsBackend {
 
 		static readonly List<string> delivered = new List<string> ();
@@ -253,7 +253,6 @@ namespace AwsJava.Analytics {
 				var line = "analytics: " + e.getEventType ()
 					+ string.Concat (e.getAllAttributes ().OrderBy (a => (string) a.Key).Select (a => " " + a.Key + "=" + a.Value))
 					+ string.Concat (e.getAllMetrics ().OrderBy (m => (string) m.Key).Select (m => " " + m.Key + "=" + ((double) m.Value).ToString (System.Globalization.CultureInfo.InvariantCulture)));
-				Console.WriteLine (line);
 				lock (delivered)
 					delivered.Add (line);
 				Delivered?.Invoke (line);

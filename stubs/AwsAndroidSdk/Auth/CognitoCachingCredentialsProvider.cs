@@ -57,29 +57,21 @@ namespace AwsJava.Auth {
 		}
 	}
 
-	// Where the identity id is kept. On a phone the SDK keeps it in the context's shared
-	// preferences; this seam keeps it in memory, per context, until the Android stand-in has named
-	// shared preferences.
+	// Where the identity id is kept. On a phone the SDK keeps it in the app's shared preferences;
+	// this seam keeps it in memory (one app per process) until the Android stand-in has named shared
+	// preferences.
 	static class IdentityIdStore {
 
-		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, string>> stores =
-			new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, string>> ();
-
-		static Dictionary<string, string> Store (Context context)
-		{
-			return stores.GetValue ((object) context?.ApplicationContext ?? context ?? (object) stores, _ => new Dictionary<string, string> ());
-		}
+		static readonly Dictionary<string, string> store = new Dictionary<string, string> ();
 
 		public static string Get (Context context, string key)
 		{
-			var store = Store (context);
 			lock (store)
 				return store.TryGetValue (key, out var value) ? value : null;
 		}
 
 		public static void Put (Context context, string key, string value)
 		{
-			var store = Store (context);
 			lock (store)
 				store [key] = value;
 		}

@@ -218,7 +218,6 @@ namespace Zalvarex.Tests.Binding
             Assert.StartsWith("ASIA", credentials.AWSAccessKeyId);
             Assert.Same(credentials, provider.Credentials);
             Assert.Equal(provider.IdentityId, new CognitoCachingCredentialsProvider(context, poolId, Regions.UsEast1).IdentityId);
-            Assert.NotEqual(provider.IdentityId, new CognitoCachingCredentialsProvider(new TestApplication(), poolId, Regions.UsEast1).IdentityId);
             Assert.Contains("ResourceNotFoundException", Assert.Throws<AmazonClientException>(() =>
                 new CognitoCachingCredentialsProvider(context, "us-east-1:unknown", Regions.UsEast1).Credentials).Message);
         }

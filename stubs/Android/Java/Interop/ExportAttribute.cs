@@ -8,12 +8,5 @@ namespace Java.Interop {
 	public sealed class ExportAttribute : Attribute {
 
 		public ExportAttribute () {}
-
-		public ExportAttribute (string name)
-		{
-			Name = name;
-		}
-
-		public string Name { get; }
 	}
 }

@@ -31,8 +31,6 @@ namespace Java.Lang {
 		public Long (long value) : base (JNIEnv.NewRef (value), JniHandleOwnership.TransferLocalRef) {}
 
 		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		public long LongValue () => (long) JNIEnv.Target (Handle);
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]

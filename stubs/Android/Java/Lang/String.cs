@@ -18,8 +18,6 @@ namespace Java.Lang {
 
 		public String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public int Length () => ToString ().Length;
-
 		public IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
 
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();

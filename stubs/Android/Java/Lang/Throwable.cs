@@ -11,16 +11,6 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
-		public Throwable ()
-		{
-			handle = JNIEnv.AttachSelf (this);
-		}
-
-		public Throwable (string message) : base (message)
-		{
-			handle = JNIEnv.AttachSelf (this);
-		}
-
 		public Throwable (string message, Throwable cause) : base (message, cause)
 		{
 			handle = JNIEnv.AttachSelf (this);
@@ -72,10 +62,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable {
 
-		public Exception () {}
-
-		public Exception (string detailMessage) : base (detailMessage) {}
-
 		public Exception (string detailMessage, Throwable throwable) : base (detailMessage, throwable) {}
 
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -83,12 +69,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception {
-
-		public RuntimeException () {}
-
-		public RuntimeException (string detailMessage) : base (detailMessage) {}
-
-		public RuntimeException (string detailMessage, Throwable throwable) : base (detailMessage, throwable) {}
 
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}

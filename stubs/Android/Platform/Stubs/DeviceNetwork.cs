@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace Stubs.Platform
 {
-    public class DeviceNetwork : HttpMessageHandler
+    public static class DeviceNetwork
     {
         static readonly HttpMessageInvoker server = new HttpMessageInvoker(new SocketsHttpHandler
         {
@@ -37,14 +37,7 @@ namespace Stubs.Platform
         }
 
         // Redirects are followed as an HttpClientHandler follows them.
-        public bool FollowRedirects { get; set; } = true;
-
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            return Send(request, FollowRedirects, cancellationToken);
-        }
-
-        public static async Task<HttpResponseMessage> Send(HttpRequestMessage request, bool followRedirects, CancellationToken cancellationToken)
+        public static async Task<HttpResponseMessage> Send(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             var uri = request.RequestUri;
             var method = request.Method;
@@ -53,7 +46,7 @@ namespace Stubs.Platform
             {
                 var response = await Forward(request, uri, method, content, cancellationToken);
                 var location = response.Headers.Location;
-                if (!followRedirects || hops >= 10 || location == null || (int)response.StatusCode < 300 || (int)response.StatusCode > 399)
+                if (hops >= 10 || location == null || (int)response.StatusCode < 300 || (int)response.StatusCode > 399)
                 {
                     response.RequestMessage = request;
                     return response;
@@ -80,7 +73,6 @@ namespace Stubs.Platform
             foreach (var header in original.Headers.Where(h => h.Key != "Host"))
                 request.Headers.TryAddWithoutValidation(header.Key, header.Value);
             request.Headers.Host = uri.IsDefaultPort ? uri.Host : uri.Authority;
-            request.Headers.TryAddWithoutValidation("X-Forwarded-Proto", uri.Scheme);
             return await server.SendAsync(request, cancellationToken);
         }
     }

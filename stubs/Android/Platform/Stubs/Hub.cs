@@ -21,7 +21,7 @@ namespace Stubs.Platform
 
         public static Assembly App { get; private set; }
         public static Application Application { get; private set; }
-        public static string DataDir { get; set; }
+        public static string DataDir { get; private set; }
         public static string PackageName { get; private set; }
         public static Looper Main { get; private set; }
 
@@ -135,14 +135,6 @@ namespace Stubs.Platform
         {
             lock (Events)
                 Events.Add("error: " + e);
-            Console.Error.WriteLine("error: " + e);
-        }
-
-        // A line for the next screen from another stand-in (e.g. the analytics it delivered).
-        public static void Report(string line)
-        {
-            lock (Events)
-                Events.Add(line);
         }
 
         public static void Handed(string what)
@@ -306,7 +298,6 @@ namespace Stubs.Platform
         {
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(url));
             intent.Categories.Add(Intent.CategoryBrowsable);
-            intent.SetFlags(ActivityFlags.NewTask);
             StartActivity(intent);
         }
 

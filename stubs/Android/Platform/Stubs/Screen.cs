@@ -74,6 +74,15 @@ namespace Stubs.Platform
             var text = view as TextView;
             if (text != null && !string.IsNullOrEmpty(text.Text))
                 parts.Add("\"" + text.Text.Replace("\n", "\\n") + "\"");
+            if (view.LayoutGravity != null)
+                parts.Add("gravity=" + view.LayoutGravity);
+            if (text != null && !string.IsNullOrEmpty(text.Text) && (text.PaintFlags & Android.Graphics.PaintFlags.StrikeThruText) != 0)
+                parts.Add("(struck through)");
+            if (text != null)
+                parts.AddRange(text.CompoundDrawables.Where(d => d != 0).Select(d => "drawable=@drawable/" + AppRes.Name(d)));
+            // A drawable resource background shows only on a view with height (a collapsed border shows none).
+            if (view.Background != null && view.Background.Name != null && !(view.Background is Android.Graphics.Drawables.BitmapDrawable) && view.Height > 0)
+                parts.Add("background=" + view.Background.Name + ((view.Background as Android.Graphics.Drawables.AnimationDrawable)?.Running == true ? " (running)" : ""));
             var image = view as ImageView;
             // An image view loading from the network names its URL in its content description.
             var url = image != null && Uri.IsWellFormedUriString(image.ContentDescription, UriKind.Absolute) ? image.ContentDescription : null;
