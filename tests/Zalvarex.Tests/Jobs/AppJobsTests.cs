@@ -169,8 +169,8 @@ namespace Zalvarex.Tests.Jobs
             Run("home");
 
             var delivered = seen.ToString();
-            Assert.Single(Regex.Matches(delivered, "analytics: Request Failure"));
-            Assert.Matches("analytics: Request Failure .*400.* Method=Zalvarex.Mobile.PushNotificationRegistrar.Register", delivered);
+            var failure = Assert.Single(Regex.Matches(delivered, "analytics: Request Failure .* Method=Zalvarex.Mobile.PushNotificationRegistrar.Register"));
+            Assert.Contains("400 (Bad Request)", failure.Value);
             Assert.Contains("analytics: Push Denied Token=" + token + " TopicId=" + Guid.Empty, delivered);
         }
 
