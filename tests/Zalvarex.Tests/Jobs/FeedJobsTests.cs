@@ -90,9 +90,12 @@ namespace Zalvarex.Tests.Jobs
         public void Refresh_reloads_and_the_empty_view_tells_of_no_connection_or_no_products()
         {
             Start();
+            Run("wait 300");
+            Run("home");
+            Run("launch");
             Run("pull");
             Run("wait 300");
-            Assert.Equal(2, Regex.Matches(Run("home"), StartRequested).Count);
+            Assert.Single(Regex.Matches(Run("home"), StartRequested));
             Run("launch");
 
             Run("network off");
