@@ -27,7 +27,7 @@ namespace Zalvarex.Stubs.Device
         {
             services = ServicesHost.Start();
             System.Environment.SetEnvironmentVariable("STUBS_SERVER", services.Url);
-            DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "zalvarex-device-" + Guid.NewGuid().ToString("N"));
+            DataDir = dataDir ?? Hub.DataDir;
             Hub.Start(Assembly.Load(new AssemblyName(AppAssembly)), PackageName, DataDir);
         }
 

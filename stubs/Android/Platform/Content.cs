@@ -18,6 +18,8 @@ namespace Android.Content
         public const string LayoutInflaterService = "layout_inflater";
         public const string TelephonyService = "phone";
 
+        static readonly Dictionary<string, ISharedPreferences> sharedPreferences = new Dictionary<string, ISharedPreferences>();
+
         protected Context()
         {
         }
@@ -34,6 +36,18 @@ namespace Android.Content
         public Resources Resources
         {
             get { return Resources.Instance; }
+        }
+
+        // Named shared preferences, one file each in the device's data folder.
+        public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
+        {
+            lock (sharedPreferences)
+            {
+                ISharedPreferences preferences;
+                if (!sharedPreferences.TryGetValue(name, out preferences))
+                    sharedPreferences[name] = preferences = new SharedPreferences(System.IO.Path.Combine(Hub.DataDir, "shared_prefs", name + ".xml"));
+                return preferences;
+            }
         }
 
         public Context ApplicationContext
@@ -214,6 +228,11 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
+    }
+
+    public enum FileCreationMode
+    {
+        Private = 0
     }
 
     public interface ISharedPreferences : IJavaObject

@@ -14,12 +14,9 @@ namespace Android.Preferences
 {
     public class PreferenceManager : Java.Lang.Object
     {
-        static SharedPreferences defaults;
-
         public static ISharedPreferences GetDefaultSharedPreferences(Context context)
         {
-            lock (typeof(PreferenceManager))
-                return defaults ?? (defaults = new SharedPreferences(Path.Combine(Hub.DataDir, "shared_prefs", Hub.PackageName + "_preferences.xml")));
+            return context.GetSharedPreferences(Hub.PackageName + "_preferences", FileCreationMode.Private);
         }
     }
 

@@ -2,7 +2,6 @@
 // Cognito Identity for the pool and kept with the context, and session credentials for it, got
 // again when they are about to expire.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 using AwsJava.CognitoIdentity;
@@ -12,6 +11,8 @@ namespace AwsJava.Auth {
 	[JavaClass ("com/amazonaws/auth/CognitoCachingCredentialsProvider")]
 	public class CognitoCachingCredentialsProvider : AWSCredentialsProvider {
 
+		// The SDK keeps the identity id in the app's shared preferences, under its own file name.
+		const string SharedPreferencesName = "com.amazonaws.android.auth";
 		const string Model_ = "com/amazonaws/services/cognitoidentity/model/";
 
 		readonly Context context;
@@ -31,11 +32,12 @@ namespace AwsJava.Auth {
 
 		public string getIdentityId ()
 		{
-			var identityId = IdentityIdStore.Get (context, IdentityIdKey);
+			var preferences = context.GetSharedPreferences (SharedPreferencesName, FileCreationMode.Private);
+			var identityId = preferences.GetString (IdentityIdKey, null);
 			if (identityId == null) {
 				var result = client.getId ((Request) Request.Of (Model_ + "GetIdRequest").Set ("IdentityPoolId", identityPoolId));
 				identityId = result.GetString ("IdentityId");
-				IdentityIdStore.Put (context, IdentityIdKey, identityId);
+				preferences.Edit ().PutString (IdentityIdKey, identityId).Apply ();
 			}
 			return identityId;
 		}
@@ -54,26 +56,6 @@ namespace AwsJava.Auth {
 			var c = (Model) result.Get ("Credentials");
 			credentials = new BasicSessionCredentials (c.GetString ("AccessKeyId"), c.GetString ("SecretKey"), c.GetString ("SessionToken"));
 			expiration = (DateTime) c.Get ("Expiration");
-		}
-	}
-
-	// Where the identity id is kept. On a phone the SDK keeps it in the app's shared preferences;
-	// this seam keeps it in memory (one app per process) until the Android stand-in has named shared
-	// preferences.
-	static class IdentityIdStore {
-
-		static readonly Dictionary<string, string> store = new Dictionary<string, string> ();
-
-		public static string Get (Context context, string key)
-		{
-			lock (store)
-				return store.TryGetValue (key, out var value) ? value : null;
-		}
-
-		public static void Put (Context context, string key, string value)
-		{
-			lock (store)
-				store [key] = value;
 		}
 	}
 }

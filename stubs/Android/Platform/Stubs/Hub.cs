@@ -21,7 +21,8 @@ namespace Stubs.Platform
 
         public static Assembly App { get; private set; }
         public static Application Application { get; private set; }
-        public static string DataDir { get; private set; }
+        // A fresh folder until the device names one (a binding used without the device keeps its data there).
+        public static string DataDir { get; private set; } = Path.Combine(Path.GetTempPath(), "zalvarex-device-" + Guid.NewGuid().ToString("N"));
         public static string PackageName { get; private set; }
         public static Looper Main { get; private set; }
 
