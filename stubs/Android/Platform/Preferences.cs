@@ -298,6 +298,9 @@ namespace Stubs.Platform
                     ? new XElement("string", new XAttribute("name", v.Key), v.Value)
                     : new XElement(v.Value is bool ? "boolean" : "long", new XAttribute("name", v.Key), new XAttribute("value", v.Value is bool ? ((bool)v.Value ? "true" : "false") : v.Value.ToString()))))).Save(file);
             }
+            // Listeners hear on the main thread; with none, a context used without the device needs none.
+            if (changed.Count == 0 || listeners.Count == 0)
+                return;
             Hub.RunOnMain(() =>
             {
                 foreach (var key in changed)

@@ -33,6 +33,18 @@ namespace Zalvarex.Tests.Device
             return screen;
         }
 
+        /// <summary>
+        /// The app backed out of until the home screen shows, with nothing left in its task.
+        /// </summary>
+        public void Home()
+        {
+            Device.Run("network on");
+            Device.Run("launch");
+            for (var i = 0; i < 10 && !Device.Run("back").StartsWith("== home screen"); i++)
+            {
+            }
+        }
+
         public void Dispose()
         {
             Device.Dispose();

@@ -49,11 +49,7 @@ namespace Zalvarex.Tests.Jobs
         // A fresh feeds screen: backed out to the home screen, then launched.
         void Start()
         {
-            Run("network on");
-            Run("launch");
-            for (var i = 0; i < 10 && !Run("back").StartsWith("== home screen"); i++)
-            {
-            }
+            device.Home();
             Run("launch");
             WaitFor(() => Run("wait 100"), "#ProductTitle");
             seen.Clear();

@@ -27,20 +27,10 @@ namespace Zalvarex.Tests.Jobs
             return device.Device.Run(line);
         }
 
-        // The app in front, then backed out of until the home screen shows.
-        void Home()
-        {
-            Run("network on");
-            Run("launch");
-            for (var i = 0; i < 10 && !Run("back").StartsWith("== home screen"); i++)
-            {
-            }
-        }
-
         // A fresh feeds screen with its first rows.
         string Start()
         {
-            Home();
+            device.Home();
             Run("launch");
             return device.WaitFor("#ProductTitle");
         }
@@ -119,7 +109,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void Sorting_a_category_feed_reloads_it_in_the_order_chosen_and_checks_that_order()
         {
-            Home();
+            device.Home();
             Run("open " + Feed + "electronics");
             device.WaitFor("#itemCount");
 
@@ -135,7 +125,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void Offer_cards_show_prices_urgency_badges_borders_and_the_sized_image()
         {
-            Home();
+            device.Home();
             Run("open " + Feed + "test");
             device.WaitFor("#ProductTitle");
             Run("scroll");
@@ -207,7 +197,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void A_failed_request_shows_its_message_once_until_ok_dismisses_it()
         {
-            Home();
+            device.Home();
             Run("network off");
             Run("launch");
             var screen = device.WaitFor("dialog:");

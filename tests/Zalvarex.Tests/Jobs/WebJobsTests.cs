@@ -40,20 +40,10 @@ namespace Zalvarex.Tests.Jobs
             return screen;
         }
 
-        // The app backed out of until the home screen shows, with nothing left in its task.
-        void Home()
-        {
-            Run("network on");
-            Run("launch");
-            for (var i = 0; i < 10 && !Run("back").StartsWith("== home screen"); i++)
-            {
-            }
-        }
-
         // The offer opened from another app, in the in-app browser on its own.
         string OpenOffer()
         {
-            Home();
+            device.Home();
             Run("open " + Offer);
             return WaitFor("title=\"Noise Cancelling Headphones\"");
         }
@@ -68,7 +58,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void The_in_app_browser_opens_on_its_page_and_shows_progress_while_it_loads()
         {
-            Home();
+            device.Home();
             var server = System.Environment.GetEnvironmentVariable("STUBS_SERVER");
             // A site that has taken the request and not answered yet.
             var silent = new TcpListener(IPAddress.Loopback, 0);
@@ -93,7 +83,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void A_page_whose_title_is_only_its_url_leaves_the_title_empty()
         {
-            Home();
+            device.Home();
             Run("network off");
             Run("open " + Offer);
             var screen = WaitFor("title=\"" + Offer + "\"");
@@ -182,7 +172,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void The_browse_tab_shows_the_browse_page()
         {
-            Home();
+            device.Home();
             Run("launch");
             WaitFor("#ProductTitle");
             Run("tab 2");
@@ -195,7 +185,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void The_browse_tab_offline_says_no_connection_without_reload_and_reconnecting_brings_the_page_back()
         {
-            Home();
+            device.Home();
             Run("launch");
             WaitFor("#ProductTitle");
             Run("network off");
@@ -213,7 +203,7 @@ namespace Zalvarex.Tests.Jobs
         [Fact]
         public void The_browse_tab_failing_online_says_so_with_reload_and_reload_brings_the_page_back()
         {
-            Home();
+            device.Home();
             Run("launch");
             WaitFor("#ProductTitle");
             var server = System.Environment.GetEnvironmentVariable("STUBS_SERVER");
@@ -243,7 +233,7 @@ namespace Zalvarex.Tests.Jobs
         public void An_app_scheme_link_records_its_opening_opens_its_screen_and_closes_when_returned_to(string name, string screen)
         {
             var url = typeof(Mobile.Environment.Urls).GetField(name).GetValue(null).ToString();
-            Home();
+            device.Home();
             Assert.StartsWith(screen, Run("open " + url));
             Assert.StartsWith("== home screen", Run("back"));
             Assert.Contains("analytics: Open from Zalvarex App Url UriAuthority=" + new System.Uri(url).Host, Delivered());
