@@ -1,5 +1,7 @@
 // Stands in for Android.Content.PM: the package manager's view of the app, and manifest enums.
 using System;
+using System.IO;
+using System.Xml.Linq;
 using Stubs.Platform;
 
 namespace Android.Content.PM
@@ -10,8 +12,10 @@ namespace Android.Content.PM
 
         public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
         {
-            var version = Hub.App.GetName().Version ?? new Version(1, 0);
-            return new PackageInfo { VersionName = version.Major + "." + version.Minor + "." + Math.Max(0, version.Build), VersionCode = Math.Max(1, version.Revision) };
+            // As Android does, from the app's manifest (copied beside the app).
+            var manifest = XDocument.Load(Path.Combine(Path.GetDirectoryName(Hub.App.Location), "Properties", "AndroidManifest.xml")).Root;
+            XNamespace android = "http://schemas.android.com/apk/res/android";
+            return new PackageInfo { VersionName = (string)manifest.Attribute(android + "versionName"), VersionCode = (int)manifest.Attribute(android + "versionCode") };
         }
 
         sealed class AppPackageManager : PackageManager

@@ -96,8 +96,8 @@ namespace Zalvarex.Tests.Jobs
 
             screen = Run("drawer 2");
             Assert.Contains("analytics: SendFeedback", screen);
-            Assert.Contains("handed to another app: android.intent.action.SENDTO mailto:info@zalvarex.example android.intent.extra.SUBJECT=\"Zalvarex! App Feedback [Android 1.0.0.1]\"", screen);
-            Assert.Matches(@"extra\.TEXT=""\\n\\nDevice Information:\\nDevice: Stubs Device\\nAndroid Version: 6\.0\\nLanguage: en_US\\nCarrier: .+\\nTimezone: .+\\nArchitecture: 64-bit\\nConnection Status: WiFi\\nPush Token: .*\\nApp Version: 1\.0\.0\.1\\n""", screen);
+            Assert.Contains("handed to another app: android.intent.action.SENDTO mailto:info@zalvarex.example android.intent.extra.SUBJECT=\"Zalvarex! App Feedback [Android 1.0.1]\"", screen);
+            Assert.Matches(@"extra\.TEXT=""\\n\\nDevice Information:\\nDevice: Stubs Device\\nAndroid Version: 6\.0\\nLanguage: en_US\\nCarrier: .+\\nTimezone: .+\\nArchitecture: 64-bit\\nConnection Status: WiFi\\nPush Token: .*\\nApp Version: 1\.0\.1\\n""", screen);
         }
 
         [Fact]
@@ -126,7 +126,7 @@ namespace Zalvarex.Tests.Jobs
 
             var screen = Run("tap version_information");
             Assert.StartsWith("== VersionInformationActivity: \"Version Information\"", screen);
-            Assert.Contains("#version \"1.0.0.1\"", screen);
+            Assert.Contains("#version \"1.0.1\"", screen);
             Assert.Contains("#message \"Uh, yes, I'm fine. Why are you counting my bathroom breaks?\" gravity=start", screen);
             Assert.Equal(2, Regex.Matches(screen, "#message \".*\" gravity=end").Count);
             Run("back");
