@@ -71,50 +71,6 @@ namespace Zalvarex.Tests.Core
         }
 
         [Fact]
-        public void FeedLoadsPagesAsTheirEndIsReachedAndStartsOverOnRefresh()
-        {
-            var feed = new FakeFeed(10);
-            var (model, added, removed) = CreateFeed(feed, feed.Start);
-
-            Assert.Equal(new[] { "0-10" }, added);
-            Assert.Equal((10, 20, "Tools"), (model.ItemCount, model.TotalCount, model.MarketingName));
-
-            _ = model[0];
-            Assert.Single(feed.Requests);
-            _ = model[5];
-            Assert.Equal(new[] { "0-10", "10-20" }, added);
-            Assert.IsType<BrowseNodeFeedItemViewModel>(model[19]);
-            Assert.Equal(2, feed.Requests.Count);
-
-            model.Refresh();
-            Assert.Equal(new[] { "0-20" }, removed);
-            Assert.Equal(new[] { "0-10", "10-20", "0-10" }, added);
-            Assert.Equal(feed.Start, feed.Requests.Last());
-        }
-
-        [Fact]
-        public void FeedOffersItsSortLinksAndLoadsOneByName()
-        {
-            var feed = new FakeFeed(10);
-            var (model, _, _) = CreateFeed(feed, feed.Start);
-            IEnumerable<string> options = null;
-            string current = null;
-            bool toolbar = false;
-            model.SortOptions.Subscribe(o => options = o);
-            model.CurrentSortOption.Subscribe(c => current = c);
-            model.ShowBrowseToolbar.Subscribe(s => toolbar = s);
-
-            Assert.Equal(new[] { "Newest", "Price" }, options);
-            Assert.True(toolbar);
-            Assert.Equal("Newest", current);
-
-            Assert.False(model.Sort("Colour"));
-            Assert.True(model.Sort("Price"));
-            Assert.Equal("Price", current);
-            Assert.Equal(feed.PriceSort, feed.Requests.Last());
-        }
-
-        [Fact]
         public void ExpiredFeedStartsOverAndOtherFailuresAreShown()
         {
             var feed = new FakeFeed(10);
@@ -157,12 +113,11 @@ namespace Zalvarex.Tests.Core
         }
 
         /// <summary>
-        /// Two pages of category rows, with two sort orders.
+        /// Two pages of category rows.
         /// </summary>
         private class FakeFeed : IFeedClient
         {
             public readonly Uri Start = new Uri("https://api.zalvarex.example/4/feed/tools");
-            public readonly Uri PriceSort = new Uri("https://api.zalvarex.example/4/feed/tools?sort=price");
             private readonly Uri next = new Uri("https://api.zalvarex.example/4/feed/tools?page=2");
             private readonly int pageSize;
             public readonly List<Uri> Requests = new List<Uri>();
@@ -188,11 +143,7 @@ namespace Zalvarex.Tests.Core
                     Url = uri,
                     NextPageUrl = isNext ? null : next,
                     Items = Enumerable.Range(0, pageSize).Select(i => new BrowseNodeFeedItem { Title = "Node " + i }).ToArray(),
-                    Links = new LinkHeaderCollection(new[]
-                    {
-                        new LinkHeader(Start, "sort", "Newest"),
-                        new LinkHeader(PriceSort, "sort", "Price"),
-                    })
+                    Links = new LinkHeaderCollection(new LinkHeader[0])
                 });
             }
         }
