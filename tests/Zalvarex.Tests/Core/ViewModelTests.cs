@@ -76,7 +76,9 @@ namespace Zalvarex.Tests.Core
             var feed = new FakeFeed(10);
             var alerts = new List<string>();
             var analytics = new RecordingAnalytics();
-            var (model, _, _) = CreateFeed(feed, feed.Start, alerts, analytics);
+            var scheduler = new InlineScheduler();
+            var model = new FeedViewModel(new Alerts(alerts), analytics, new ApplicationState(), scheduler, new FakeConnectivity(),
+                new DateTimeOffsetProvider(), feed, feed.Start, new NullPerformanceLog(), new RouteCollection(), scheduler, new Splat.NullLogger());
 
             feed.Failure = new FeedExpiredException();
             _ = model[9];
@@ -89,20 +91,6 @@ namespace Zalvarex.Tests.Core
             Assert.Equal("Request Failure", analytics.Events.Last().Name);
             Assert.Single(alerts);
             Assert.Equal(10, model.ItemCount);
-        }
-
-        private static (FeedViewModel, List<string>, List<string>) CreateFeed(FakeFeed feed, Uri location, List<string> alerts = null, RecordingAnalytics analytics = null)
-        {
-            var scheduler = new InlineScheduler();
-            var model = new FeedViewModel(new Alerts(alerts ?? new List<string>()), analytics ?? new RecordingAnalytics(), new ApplicationState(), scheduler,
-                new FakeConnectivity(), new DateTimeOffsetProvider(), feed, location, new NullPerformanceLog(), new RouteCollection(), scheduler, new Splat.NullLogger());
-            var added = new List<string>();
-            var removed = new List<string>();
-            model.ItemsAdded.Subscribe(r => added.Add(r.Start + "-" + r.End));
-            model.ItemsRemoved.Subscribe(r => removed.Add(r.Start + "-" + r.End));
-            // The first page was loaded inline by the constructor, before these subscriptions.
-            added.Add("0-" + model.ItemCount);
-            return (model, added, removed);
         }
 
         private class Alerts : IAlertMessage
