@@ -106,12 +106,16 @@ namespace Zalvarex.Mobile.Concurrency
                 WorkItem nextWorkItem = workQueue.Peek();
                 IDisposable nextSchedule = EnsureNextScheduled(nextWorkItem);
 
-                // Disposing the handle cancels the current drain booking and takes the item out of
-                // the queue.
+                // Disposing the handle cancels the current drain booking, takes the item out of
+                // the queue and re-arms the drain for any items still waiting.
                 return new CompositeDisposable(nextSchedule, workItem, Disposable.Create(() =>
                 {
                     lock (syncRoot)
+                    {
                         workQueue.Remove(workItem);
+                        if (workQueue.Count > 0)
+                            EnsureNextScheduled(workQueue.Peek());
+                    }
                 }));
             }
         }
