@@ -178,8 +178,9 @@ namespace Zalvarex.Mobile
                     // holding '='.
                     if( parts.Length == 2 )
                     {
-                        // A key repeated in the link makes Add throw ArgumentException.
-                        existingQueryStringParameters.Add( parts[0], parts[1] );
+                        // A key repeated in the link keeps its first value.
+                        if( !existingQueryStringParameters.ContainsKey( parts[0] ) )
+                            existingQueryStringParameters.Add( parts[0], parts[1] );
                     }
                 }
 
