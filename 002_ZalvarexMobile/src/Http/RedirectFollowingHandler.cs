@@ -33,7 +33,8 @@ namespace Zalvarex.Mobile.Http
 				if (response != null)
 				{
 					redirectCount--;
-					request.RequestUri = response.Headers.Location;
+					var location = response.Headers.Location;
+					request.RequestUri = location.IsAbsoluteUri ? location : new Uri(request.RequestUri, location);
 					// The superseded redirect response is disposed before the next send; only the
 					// final response reaches the caller.
 					response.Dispose();
