@@ -58,8 +58,12 @@ namespace Zalvarex.Mobile.Serializer
                     feedItem.Components = ReadComponents(reader);
                     break;
                 case "EndDate":
-                    // Parse throws on a null or malformed date, which ends the whole item read.
-                    feedItem.EndDate = DateTimeOffset.Parse(reader.ReadAsString());
+                    // Parse throws on a malformed date, which ends the whole item read; null leaves it unset.
+                    var endDate = reader.ReadAsString();
+                    if (endDate != null)
+                    {
+                        feedItem.EndDate = DateTimeOffset.Parse(endDate);
+                    }
                     break;
                 default:
                     return false;
