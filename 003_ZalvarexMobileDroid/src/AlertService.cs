@@ -29,8 +29,8 @@ namespace Zalvarex.Mobile.Droid
             if (this.pendingMessages.ContainsKey(message))
                 return;
 
-            // The key stays until the dialog's callback removes it, so a message that was never
-            // shown because no activity was available blocks later repeats of that text.
+            // The key stays until the dialog's callback removes it, or until the scheduled action
+            // finds no activity to show the dialog on.
             this.pendingMessages.TryAdd(message, true);
 
             this.uiScheduler.Schedule(() =>
@@ -49,6 +49,10 @@ namespace Zalvarex.Mobile.Droid
                 if (activity != null && !activity.IsFinishing)
                 {
                     fragment.Show(activity.SupportFragmentManager.BeginTransaction(), "Alert");
+                }
+                else
+                {
+                    this.pendingMessages.TryRemove(message, out value);
                 }
             });
         }
