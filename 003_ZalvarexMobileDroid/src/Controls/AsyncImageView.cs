@@ -125,8 +125,10 @@ namespace Zalvarex.Mobile.Droid.Controls
 
         private bool IsCurrentImageUrl(Uri uri, Size size)
         {
-            // Throws if no ImageUrl has been set, since GetMediaServiceUri reads the host of a
-            // null value.
+            // No download matches when no ImageUrl is set.
+            if (this.imageUrl.Value == null)
+                return false;
+
             Uri newUri = this.GetMediaServiceUri(this.imageUrl.Value, size);
 
             return uri == newUri;
