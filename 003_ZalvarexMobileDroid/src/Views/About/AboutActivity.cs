@@ -117,10 +117,11 @@ namespace Zalvarex.Mobile.Droid.Views.About
             SetContentView(Resource.Layout.Container);
             SetupToolbar();
 
-            // Added on every create, including recreation, with no savedInstanceState check.
-            FragmentManager.BeginTransaction()
-                .Add(Resource.Id.container, new AboutFragment())
-                .Commit();
+            // Added only on first create; on recreation the restored fragment is reused.
+            if (bundle == null)
+                FragmentManager.BeginTransaction()
+                    .Add(Resource.Id.container, new AboutFragment())
+                    .Commit();
         }
     }
 }
