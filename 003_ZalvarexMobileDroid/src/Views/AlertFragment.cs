@@ -15,6 +15,10 @@ namespace Zalvarex.Mobile.Droid.Views
         readonly string message;
         readonly Action onDismiss;
 
+        public AlertFragment()
+        {
+        }
+
         public AlertFragment(string message, Action onDismiss)
         {
             this.message = message;
