@@ -42,6 +42,7 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
         private FeedViewModel viewModel;
         private View root;
         private PopupMenu popupMenu;
+        private View setupRoot;
 
         /// <summary>
         /// A parameterless constructor is needed when the system recreates the fragment; the
@@ -150,7 +151,6 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
 
         protected override void Dispose (bool disposing)
         {
-            base.Dispose (disposing);
             if (disposing)
             {
                 bindings.Dispose();
@@ -201,14 +201,21 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
                     viewModel.Dispose();
                 }
             }
+            base.Dispose (disposing);
         }
 
         /// <summary>
-        /// Can run more than once, from OnCreateView and the restore callbacks; the popupMenu null
-        /// check stops the menu being built twice.
+        /// Can run more than once, from OnCreateView and the restore callbacks; a repeated call
+        /// with the view that is already set up does nothing.
         /// </summary>
         private void SetupFeed(View root)
         {
+            if (root == setupRoot)
+            {
+                return;
+            }
+            setupRoot = root;
+
             var feedList = root.FindViewById<RecyclerView>(Resource.Id.feed_list);
 
             var emptyFeedView = root.FindViewById<LinearLayout>(Resource.Id.no_products_layout);
@@ -244,7 +251,7 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
             }
 
             var button = root.FindViewById<Button>(Resource.Id.sort_button);
-            if (button != null && popupMenu == null)
+            if (button != null)
             {
                 popupMenu = new PopupMenu(Activity, button);
                 popupMenu.DismissEvent += OnPopupMenuDismiss;
