@@ -131,6 +131,7 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
 
             // Paired with the unsubscribe in OnDestroy; without it the static connectivity event
             // would keep this fragment alive.
+            CrossConnectivity.Current.ConnectivityChanged -= Current_ConnectivityChanged;
             CrossConnectivity.Current.ConnectivityChanged += Current_ConnectivityChanged;
 
             return root;
