@@ -93,7 +93,8 @@ namespace Zalvarex.Mobile.Droid.Views.InAppBrowser
         {
             this.RunOnUiThread(() => 
                 {
-                    // Assumes OnCreateOptionsMenu has already run; shareItem is null until then.
+                    // shareItem and shareActionProvider are null until OnCreateOptionsMenu has run.
+                    if (this.shareItem == null || this.shareActionProvider == null) { return; }
                     this.shareItem.SetVisible(true);
                     Intent shareIntent = new Intent(Intent.ActionSend);
                     shareIntent.SetType("text/plain");
