@@ -197,7 +197,7 @@ namespace Zalvarex.Mobile.Droid.Views
 
         static string GetConnectionStatus()
         {
-            using (var connectivityManager = CrossConnectivity.Current)
+            var connectivityManager = CrossConnectivity.Current;
             {
                 // Only the first reported connection type counts; with no connection the default
                 // value applies and the result is "Other".
