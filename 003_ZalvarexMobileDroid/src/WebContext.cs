@@ -24,17 +24,17 @@ namespace Zalvarex.Mobile.Droid
 
             if (!String.IsNullOrWhiteSpace(str))
             {
-                // Splits the cookie string on '&' and each pair on '='; any name text from ':'
+                // Splits the cookie string on ';' and each pair on '='; any name text from ':'
                 // onward is dropped.
-                foreach (string cookie in str.Split('&'))
+                foreach (string cookie in str.Split(';'))
                 {
-                    string[] variableVaue = cookie.Split('=');
+                    string[] variableVaue = cookie.Trim().Split('=');
                     if (variableVaue[0].Contains(":"))
                     {
                         variableVaue[0] = variableVaue[0].Substring(0, variableVaue[0].IndexOf(":"));
                     }
                     // A pair with no '=' has no second element, and indexing it throws.
-                    container.Add(new Cookie() { Name = variableVaue[0], Value = variableVaue[1] });
+                    container.Add(uri, new Cookie() { Name = variableVaue[0], Value = variableVaue[1] });
                 }
             }
 
