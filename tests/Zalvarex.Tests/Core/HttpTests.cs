@@ -23,7 +23,7 @@ namespace Zalvarex.Tests.Core
              ""Url"": ""https://www.zalvarex.example/offers/lamp"",
              ""Components"": [{""Type"": ""LowQuantity""}, {""Type"": ""Unknown""}, {""Type"": ""AppFeatured""}]},
             {""Type"": ""Mystery"", ""Title"": ""Skipped"", ""Inner"": {""Type"": ""Offer""}},
-            {""Type"": ""Spotlight"", ""Title"": ""Sale"", ""AspectRatio"": 2.5, ""Photo"": ""https://img.zalvarex.example/s.jpg""},
+            {""Type"": ""Spotlight"", ""Title"": ""Sale"", ""EndDate"": null, ""AspectRatio"": 2.5, ""Photo"": ""https://img.zalvarex.example/s.jpg""},
             {""Type"": ""BrowseNode"", ""Title"": ""Tools"", ""Url"": ""https://api.zalvarex.example/4/feed/tools""}]}";
 
         [Fact]
@@ -70,6 +70,7 @@ namespace Zalvarex.Tests.Core
             var spotlight = Assert.IsType<SpotlightFeedItem>(page.Items[1]);
             Assert.Equal((2.5, "https://img.zalvarex.example/s.jpg"), (spotlight.AspectRatio, spotlight.Photo.AbsoluteUri));
             Assert.Null(spotlight.Components);
+            Assert.Equal(default(DateTimeOffset), spotlight.EndDate);
             var node = Assert.IsType<BrowseNodeFeedItem>(page.Items[2]);
             Assert.Equal(("Tools", "https://api.zalvarex.example/4/feed/tools"), (node.Title, node.Url.AbsoluteUri));
         }
@@ -84,6 +85,7 @@ namespace Zalvarex.Tests.Core
                     case "/a": return Redirect(HttpStatusCode.Moved, "https://x.example/b");
                     case "/b": return Redirect(HttpStatusCode.Redirect, "https://x.example/c");
                     case "/c": return Redirect(HttpStatusCode.SeeOther, "https://x.example/d");
+                    case "/r": return Redirect(HttpStatusCode.Moved, "/b");
                     default: return Redirect(HttpStatusCode.Redirect, "https://x.example/loop");
                 }
             });
@@ -92,6 +94,11 @@ namespace Zalvarex.Tests.Core
             var response = await client.GetAsync("https://x.example/a");
             Assert.Equal(HttpStatusCode.SeeOther, response.StatusCode);
             Assert.Equal(new[] { "/a", "/b", "/c" }, handler.Requests.Select(u => u.AbsolutePath));
+
+            // A relative Location is taken from the address that answered.
+            handler.Requests.Clear();
+            response = await client.GetAsync("https://x.example/r");
+            Assert.Equal(new[] { "https://x.example/r", "https://x.example/b", "https://x.example/c" }, handler.Requests.Select(u => u.AbsoluteUri));
 
             // Past 50 followed redirects the last redirect is handed back.
             handler.Requests.Clear();
@@ -103,7 +110,7 @@ namespace Zalvarex.Tests.Core
         private static HttpResponseMessage Redirect(HttpStatusCode status, string location)
         {
             var response = new HttpResponseMessage(status);
-            response.Headers.Location = new Uri(location);
+            response.Headers.Location = new Uri(location, UriKind.RelativeOrAbsolute);
             return response;
         }
 

@@ -92,6 +92,8 @@ namespace Zalvarex.Tests.Core
         [InlineData("https://www.zalvarex.example/offers/lamp", "?utm_source=wootappatlanta&utm_medium=share")]
         // The share tags win over the link's own; other pairs stay, bare keys are dropped.
         [InlineData("https://www.zalvarex.example/offers/lamp?utm_source=mail&a=1&bare", "?utm_source=wootappatlanta&utm_medium=share&a=1")]
+        // A key repeated in the link keeps its first value.
+        [InlineData("https://www.zalvarex.example/offers/lamp?a=1&a=2", "?utm_source=wootappatlanta&utm_medium=share&a=1")]
         public void UtmComponentsAreAppended(string url, string expectedQuery)
         {
             Assert.Equal(expectedQuery, Environment.Urls.AppendUtmComponents(url).Query);

@@ -29,6 +29,8 @@ namespace Zalvarex.Tests.Core
                     scheduler.Schedule(due, () => record("high"), Priority.High);
                     scheduler.Schedule(due, () => record("removed"), Priority.Highest).Dispose();
                     scheduler.HighPriority().Schedule(() => record("later high"));
+                    // Taking out the item queued last leaves the others to run.
+                    scheduler.Schedule(due, () => record("removed last"), Priority.Highest).Dispose();
                 });
 
                 Assert.True(done.Wait(TimeSpan.FromSeconds(5)));
