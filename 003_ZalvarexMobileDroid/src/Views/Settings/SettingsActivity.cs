@@ -26,8 +26,10 @@ namespace Zalvarex.Mobile.Droid.Views.Settings
             this.SetContentView(Resource.Layout.Settings);
             this.SetupToolbar();
 
-            this.FragmentManager.BeginTransaction().Add(Resource.Id.frame,
-                    new SettingsFragment()).Commit();
+            // Added only on first create; on recreation the restored fragment is reused.
+            if (bundle == null)
+                this.FragmentManager.BeginTransaction().Add(Resource.Id.frame,
+                        new SettingsFragment()).Commit();
         }
 
         /// <summary>
