@@ -11,7 +11,7 @@ using Topics = Zalvarex.Mobile.Environment.PushNotifications.Android;
 namespace Zalvarex.Tests.Jobs
 {
     /// <summary>
-    /// The drawer, settings, about, push and analytics jobs (issue 9) on the device, through the
+    /// The drawer, settings, about, push and analytics jobs on the device, through the
     /// app's own screens, receivers and analytics client.
     /// </summary>
     [Collection("Device")]

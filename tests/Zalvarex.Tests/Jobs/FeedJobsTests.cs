@@ -6,7 +6,7 @@ using Zalvarex.Tests.Device;
 namespace Zalvarex.Tests.Jobs
 {
     /// <summary>
-    /// The feed jobs (issue 7) on the device, through the app's own feed screens.
+    /// The feed jobs on the device, through the app's own feed screens.
     /// </summary>
     [Collection("Device")]
     public class FeedJobsTests

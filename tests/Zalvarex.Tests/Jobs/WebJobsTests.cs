@@ -8,7 +8,7 @@ using Zalvarex.Tests.Device;
 namespace Zalvarex.Tests.Jobs
 {
     /// <summary>
-    /// The web jobs (issue 8) on the device: the in-app browser, links inside a page, the Browse
+    /// The web jobs on the device: the in-app browser, links inside a page, the Browse
     /// tab and links into the app, through the app's own activities and web view client.
     /// </summary>
     [Collection("Device")]
