@@ -1,0 +1,7 @@
+namespace Com.Amazonaws.Mobileconnectors.Amazonmobileanalytics
+{
+    public partial class MobileAnalyticsManager
+    {
+        
+    }
+}
