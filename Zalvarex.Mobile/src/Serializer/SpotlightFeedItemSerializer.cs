@@ -24,12 +24,12 @@ namespace Zalvarex.Mobile.Serializer
                     break;
 
                 case "Photo":
-                    string cover = reader.ReadAsString();
+                    string photo = reader.ReadAsString();
                     // Blank or whitespace links are skipped so new Uri never sees them; other
                     // non-absolute text makes the Uri constructor throw.
-                    if (string.IsNullOrWhiteSpace(cover))
+                    if (string.IsNullOrWhiteSpace(photo))
                         break;
-                    feedItem.Photo = new Uri(cover);
+                    feedItem.Photo = new Uri(photo);
                     break;
 
                 case "Url":
