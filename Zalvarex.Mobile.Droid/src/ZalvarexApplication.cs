@@ -255,7 +255,7 @@ namespace Zalvarex.Mobile.Droid
             {
                 var credentialsProvider = new CognitoCachingCredentialsProvider(
                     this,
-                    Environment.AWSMobileAnalyticsRoleArn,
+                    Environment.AWSCognitoIdentityPoolId,
                     Com.Amazonaws.Regions.Regions.UsEast1);
 
                 return credentialsProvider;

@@ -13,7 +13,7 @@ namespace Zalvarex.Mobile
         private const string productionKey = "YOUR_PRODUCTION_API_KEY";
 
         public static readonly string AWSMobileAnalyticsAppId = "YOUR_AWS_MOBILE_ANALYTICS_APP_ID";
-        public static readonly string AWSMobileAnalyticsRoleArn = "YOUR_AWS_COGNITO_IDENTITY_POOL_ID";
+        public static readonly string AWSCognitoIdentityPoolId = "YOUR_AWS_COGNITO_IDENTITY_POOL_ID";
 
         /// <summary>
         /// An empty string selects production hosts and the production key; any other value selects
