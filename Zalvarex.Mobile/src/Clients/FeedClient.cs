@@ -72,9 +72,7 @@ namespace Zalvarex.Mobile.Clients
             {
                 // ResponseHeadersRead completes once headers arrive, so this timing excludes the
                 // body download. The caller owns and disposes the response.
-                var response = await client.GetAsync(uri, HttpCompletionOption.ResponseHeadersRead, token);
-
-                return response;
+                return await client.GetAsync(uri, HttpCompletionOption.ResponseHeadersRead, token);
             }
         }
 
@@ -120,9 +118,7 @@ namespace Zalvarex.Mobile.Clients
                         // The response may be a bare array of items
                         if (jsonReader.TokenType == JsonToken.StartArray)
                         {
-                            var items = DeserializeFeedItems(jsonReader);
-
-                            page.Items = items.ToArray();
+                            page.Items = DeserializeFeedItems(jsonReader).ToArray();
                         }
                         // Otherwise, read the properties of the page object
                         else while (jsonReader.Read())
@@ -190,9 +186,7 @@ namespace Zalvarex.Mobile.Clients
         {
             using (performanceLog.Timing("Zalvarex.Mobile.Clients.FeedClient.GetLinksHeaders"))
             {
-                var links = response.Headers.GetLinks();
-
-                return links;
+                return response.Headers.GetLinks();
             }
         }
     }
