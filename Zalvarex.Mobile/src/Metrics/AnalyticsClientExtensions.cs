@@ -72,8 +72,8 @@ namespace Zalvarex.Mobile.Metrics
 		{
 			var @event = client.CreateEvent("Exception");
 
-			@event.AddAttribute("Method", methodName);
-			@event.AddAttribute("Exception Message", ex.Message);
+			@event.AddAttribute(AttributeNames.Method, methodName);
+			@event.AddAttribute(AttributeNames.ExceptionMessage, ex.Message);
 
 			client.RecordEvent(@event);
 		}
@@ -82,8 +82,8 @@ namespace Zalvarex.Mobile.Metrics
 		{
 			var @event = client.CreateEvent("Request Failure");
 
-			@event.AddAttribute("Exception Message", ex.Message);
-			@event.AddAttribute("Method", methodName);
+			@event.AddAttribute(AttributeNames.ExceptionMessage, ex.Message);
+			@event.AddAttribute(AttributeNames.Method, methodName);
 			@event.AddUriAttributes(requestedUri);
 
 			client.RecordEvent(@event);
@@ -93,7 +93,7 @@ namespace Zalvarex.Mobile.Metrics
 		{
 			var @event = client.CreateEvent("Request Response");
 
-			@event.AddAttribute("Status Code", status.ToString());
+			@event.AddAttribute(AttributeNames.StatusCode, status.ToString());
 			@event.AddUriAttributes(requestedUrl);
 
 			client.RecordEvent(@event);
@@ -103,7 +103,7 @@ namespace Zalvarex.Mobile.Metrics
 		{
 			var @event = client.CreateEvent("Request Response");
 
-			@event.AddAttribute("Status Code", status.ToString());
+			@event.AddAttribute(AttributeNames.StatusCode, status.ToString());
 			@event.AddUriAttributes(requestedUri);
 
 			client.RecordEvent(@event);
@@ -114,7 +114,7 @@ namespace Zalvarex.Mobile.Metrics
 			var @event = client.CreateEvent("WebPageLoad");
 
 			@event.AddUriAttributes(url);
-			@event.AddMetric("Execution Time", timing);
+			@event.AddMetric(MetricNames.ExecutionTime, timing);
 
 			client.RecordEvent(@event);
 		}
