@@ -162,13 +162,13 @@ namespace Zalvarex.Mobile.Droid.Views
         /// </summary>
         protected void SendFeedback(string sendToEmail, string subject)
         {
-            IEventClient awsEvent = TinyIoC.TinyIoCContainer.Current.Resolve<MobileAnalyticsManager>().EventClient;
+            IEventClient eventClient = TinyIoC.TinyIoCContainer.Current.Resolve<MobileAnalyticsManager>().EventClient;
 
-            if (awsEvent != null)
+            if (eventClient != null)
             {
-                var ae = awsEvent.CreateEvent("SendFeedback");
-                awsEvent.RecordEvent(ae);
-                awsEvent.SubmitEvents();
+                var feedbackEvent = eventClient.CreateEvent("SendFeedback");
+                eventClient.RecordEvent(feedbackEvent);
+                eventClient.SubmitEvents();
             }
    
             var versionInformationPageViewModel = new VersionInformationPageViewModel(this);
