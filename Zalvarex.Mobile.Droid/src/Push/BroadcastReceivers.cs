@@ -109,11 +109,11 @@ namespace Zalvarex.Mobile.Droid.Push
 
 			if (Guid.TryParse(topicId, out parsedGuid))
 			{
-				var pushEnabledType = Environment.PushNotifications.Android.Topics.Where(x => x.Value == parsedGuid).Select(x => x.Key).FirstOrDefault();
+				var topicName = Environment.PushNotifications.Android.Topics.Where(x => x.Value == parsedGuid).Select(x => x.Key).FirstOrDefault();
 
 				// A topic Guid not listed in the Android topics is denied. A listed topic is shown
 				// unless the user's setting for it is false, since unset counts as enabled.
-				if (pushEnabledType == null || !settingsClient.GetBool(pushEnabledType, true))
+				if (topicName == null || !settingsClient.GetBool(topicName, true))
 				{
 					var registrationId = PreferenceManager.GetDefaultSharedPreferences(context).GetString(RegistrationIdKey, "");
 					analyticsClient.RecordPushDenied(topicId, registrationId);
