@@ -12,9 +12,9 @@ namespace Zalvarex.Mobile.Droid.MvvmLight
         {
             // Null when the registered INavigationService is not this NavigationService class.
             NavigationService navigationService = TinyIoCContainer.Current.Resolve<Zalvarex.Mobile.MvvmLight.INavigationService>() as NavigationService;
-            RouteCollection routeService = TinyIoCContainer.Current.Resolve<RouteCollection>();
+            RouteCollection routes = TinyIoCContainer.Current.Resolve<RouteCollection>();
 
-            @this.Execute(new NavigationContext() { NavigationService = navigationService, Routes = routeService });
+            @this.Execute(new NavigationContext() { NavigationService = navigationService, Routes = routes });
         }
     }
 }

@@ -11,8 +11,8 @@ namespace Zalvarex.Mobile.Droid.MvvmLight
         /// </summary>
         public static void NavigateToOpenSourceNotice(this INavigationService @this)
         {
-            RouteCollection routeService = TinyIoCContainer.Current.Resolve<RouteCollection>();
-            @this.NavigateTo(typeof(WebPageViewModel).Name, new WebPageViewModel(routeService, new System.Uri("file:///android_asset/OpenSourceNotice.html")));
+            RouteCollection routes = TinyIoCContainer.Current.Resolve<RouteCollection>();
+            @this.NavigateTo(typeof(WebPageViewModel).Name, new WebPageViewModel(routes, new System.Uri("file:///android_asset/OpenSourceNotice.html")));
         }
     }
 }
