@@ -20,21 +20,21 @@ namespace Zalvarex.Mobile.Droid
         public CookieContainer GetCookies(Uri uri)
         {
             CookieContainer container = new CookieContainer();
-            string str = CookieManager.Instance.GetCookie(uri.AbsoluteUri);
+            string cookieHeader = CookieManager.Instance.GetCookie(uri.AbsoluteUri);
 
-            if (!String.IsNullOrWhiteSpace(str))
+            if (!String.IsNullOrWhiteSpace(cookieHeader))
             {
                 // Splits the cookie string on ';' and each pair on '='; any name text from ':'
                 // onward is dropped.
-                foreach (string cookie in str.Split(';'))
+                foreach (string cookie in cookieHeader.Split(';'))
                 {
-                    string[] variableVaue = cookie.Trim().Split('=');
-                    if (variableVaue[0].Contains(":"))
+                    string[] nameAndValue = cookie.Trim().Split('=');
+                    if (nameAndValue[0].Contains(":"))
                     {
-                        variableVaue[0] = variableVaue[0].Substring(0, variableVaue[0].IndexOf(":"));
+                        nameAndValue[0] = nameAndValue[0].Substring(0, nameAndValue[0].IndexOf(":"));
                     }
                     // A pair with no '=' has no second element, and indexing it throws.
-                    container.Add(uri, new Cookie() { Name = variableVaue[0], Value = variableVaue[1] });
+                    container.Add(uri, new Cookie() { Name = nameAndValue[0], Value = nameAndValue[1] });
                 }
             }
 
