@@ -126,7 +126,7 @@ namespace Zalvarex.Mobile.Droid.MvvmLight
         /// <summary>
         /// Gets a parameter previously passed via intent.
         /// </summary>
-        public object GetAndRemoveParameter(Intent intent)
+        public object GetParameter(Intent intent)
         {
             if (intent == null)
                 throw new ArgumentNullException("intent", "This method must be called with a valid Activity intent");
@@ -150,11 +150,11 @@ namespace Zalvarex.Mobile.Droid.MvvmLight
         /// <summary>
         /// Gets a parameter previously passed via intent with strong typing.
         /// </summary>
-        public T GetAndRemoveParameter<T>(Intent intent)
+        public T GetParameter<T>(Intent intent)
         {
             // Throws InvalidCastException if the stored object is not a T; a missing parameter
             // gives null for reference types and throws for value types.
-            return (T)GetAndRemoveParameter(intent);
+            return (T)GetParameter(intent);
         }
     }
 }

@@ -47,9 +47,9 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
                 var navService = TinyIoC.TinyIoCContainer.Current.Resolve<INavigationService>() as NavigationService;
                 Fragment fragment;
 
-                // Removes the parameter as it is read, so it can be taken only once; with no
+                // The parameter stays with the navigation service after it is read; with no
                 // parameter, a default FeedFragment is used.
-                var viewModel = navService.GetAndRemoveParameter<FeedViewModel>(Intent);
+                var viewModel = navService.GetParameter<FeedViewModel>(Intent);
 
                 if (viewModel != null)
                     fragment = new FeedFragment(viewModel);

@@ -195,7 +195,7 @@ namespace Zalvarex.Mobile.Droid.Views.InAppBrowser
             }
             else
             {
-                WebPageViewModel viewModel = navigationService.GetAndRemoveParameter<WebPageViewModel>(this.Intent);
+                WebPageViewModel viewModel = navigationService.GetParameter<WebPageViewModel>(this.Intent);
                 url = viewModel.Uri.AbsoluteUri;
             }
 
