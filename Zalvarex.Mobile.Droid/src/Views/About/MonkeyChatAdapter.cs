@@ -57,7 +57,7 @@ namespace Zalvarex.Mobile.Droid.Views.About
 
             // "Monte", matched without regard to case, gets its own layout; every other speaker
             // shares the second one.
-            if (String.Equals(message.Speaker, "Monte", StringComparison.OrdinalIgnoreCase))
+            if (String.Equals(message.Speaker, Mobile.Environment.MonkeyChats.Speaker.Monte, StringComparison.OrdinalIgnoreCase))
                 view = inflater.Inflate(Resource.Layout.VersionInformationMonkeyChatMonteRow, null);
             else
                 view = inflater.Inflate(Resource.Layout.VersionInformationMonkeyChatFinleyRow, null);
