@@ -238,14 +238,12 @@ namespace Zalvarex.Mobile.Droid
                 var configuration = new AnalyticsConfig();
                 configuration.WithAllowsWANDelivery(true);
 
-                var analyticsManager = MobileAnalyticsManager.GetOrCreateInstance(
+                return MobileAnalyticsManager.GetOrCreateInstance(
                     this,
                     Environment.AWSMobileAnalyticsAppId,
                     Com.Amazonaws.Regions.Regions.UsEast1,
                     credentialsProvider,
                     configuration);
-
-                return analyticsManager;
             }
         }
 
@@ -253,12 +251,10 @@ namespace Zalvarex.Mobile.Droid
         {
             using (performanceLog.Timing("Zalvarex.Mobile.Droid.ZalvarexApplication.GetCredentialsProvider"))
             {
-                var credentialsProvider = new CognitoCachingCredentialsProvider(
+                return new CognitoCachingCredentialsProvider(
                     this,
                     Environment.AWSCognitoIdentityPoolId,
                     Com.Amazonaws.Regions.Regions.UsEast1);
-
-                return credentialsProvider;
             }
         }
 

@@ -44,8 +44,7 @@ namespace Zalvarex.Mobile.Droid.Metrics
 
 	    public IAnalyticsEvent CreateEvent(string eventName)
 	    {
-            var amazonAnalyticsEvent = analyticsManager.EventClient.CreateEvent(eventName);
-            return new AmazonAnalyticsEvent(amazonAnalyticsEvent);
+            return new AmazonAnalyticsEvent(analyticsManager.EventClient.CreateEvent(eventName));
 	    }
 
 	    /// <summary>

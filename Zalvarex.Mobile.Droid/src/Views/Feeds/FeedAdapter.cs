@@ -80,8 +80,7 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
             {
                 return 0;
             }
-            var value = viewModelTypeToViewTypeMapping[feed[position].GetType()];
-            return value;
+            return viewModelTypeToViewTypeMapping[feed[position].GetType()];
         }
 
         public override void OnBindViewHolder (RecyclerView.ViewHolder holder, int position)
