@@ -99,6 +99,7 @@ namespace Zalvarex.Mobile.Droid
 
         public override void OnCreate()
         {
+            this.StartAppTiming();
             CrashReporting.StartWithMonoHook(this, true);
 
             TinyIoCContainer container = TinyIoCContainer.Current;

@@ -45,6 +45,8 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
             this.backgroundScheduler = backgroundScheduler;
             this.context = context;
             this.feed = feed;
+            // Compiled only when TIMING is defined, so in other builds it costs nothing.
+            InitializeViewAttachedTimings();
 
             // Seeded from the current count so a subscriber reading Value before the first change
             // still sees the right state.
@@ -71,11 +73,6 @@ namespace Zalvarex.Mobile.Droid.Views.Feeds
         /// </summary>
         public override int GetItemViewType(int position)
         {
-            // These calls are compiled only when TIMING is defined, so in other builds they cost
-            // nothing.
-            StoreApplicationReference(null);
-            InitializeViewAttachedTimings();
-
             if (feed.ItemCount == 0 || feed.ItemCount <= position)
             {
                 return 0;
